@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using com.fenmelix.component;
+using strange.extensions.signal.impl;
+
+namespace lantalix.strange.common
+{
+    /// <summary>
+    /// Applies the chosen dropdown options as a filter on the common product list.
+    /// </summary>
+    public class CommonProductFilterSignal2Cmd : Signal<List<DropDownOption>>
+    {
+    }
+}

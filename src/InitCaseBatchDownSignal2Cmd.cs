@@ -1,0 +1,14 @@
+using strange.extensions.signal.impl;
+
+namespace lantalix.strange.common
+{
+    public class InitCaseBatchDownSignal2Cmd:Signal
+    {
+        /// <summary>
+        /// Empty constructor; the signal carries no payload.
+        /// </summary>
+        public InitCaseBatchDownSignal2Cmd()
+        {
+        }
+    }
+}
