@@ -37,8 +37,6 @@ namespace lantalix.strange.main {
             base.MapBindingsWhenFirst();
             // 中央控制器相关数据
             injectionBinder.Bind<Http>().To<Http>().ToSingleton().CrossContext();
-            // 进入首页
-            injectionBinder.Bind<EnterHomePageSignal4Cmd>().ToSingleton();
             // 批量下载
             injectionBinder.Bind<BatchDownloadSignal4UI>().ToSingleton();
 

@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+namespace com.fenmelix.component
+{
+    /// <summary>
+    /// A button whose one click action is set from code.
+    /// </summary>
+    public class UIButton : MonoBehaviour
+    {
+        private Button _button;
+
+        public Button Button
+        {
+            get
+            {
+                if (_button == null)
+                {
+                    _button = GetComponent<Button>() ?? gameObject.AddComponent<Button>();
+                }
+                return _button;
+            }
+        }
+
+        public void SetOnClick(UnityAction action)
+        {
+            Button.onClick.RemoveAllListeners();
+            Button.onClick.AddListener(action);
+        }
+    }
+}

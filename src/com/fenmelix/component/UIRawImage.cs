@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace com.fenmelix.component
+{
+    /// <summary>
+    /// A raw image whose texture is loaded from a file or a url.
+    /// </summary>
+    public class UIRawImage : MonoBehaviour
+    {
+        private RawImage _rawImage;
+
+        public RawImage RawImage
+        {
+            get
+            {
+                if (_rawImage == null)
+                {
+                    _rawImage = GetComponent<RawImage>() ?? gameObject.AddComponent<RawImage>();
+                }
+                return _rawImage;
+            }
+        }
+    }
+}

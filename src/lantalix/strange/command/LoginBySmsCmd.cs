@@ -1,0 +1,11 @@
+using strange.extensions.command.impl;
+
+namespace lantalix.strange.command
+{
+    public class LoginBySmsCmd : Command
+    {
+        public override void Execute()
+        {
+        }
+    }
+}
