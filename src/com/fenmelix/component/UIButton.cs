@@ -1,3 +1,4 @@
+using com.fenmelix.util;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -13,14 +14,7 @@ namespace com.fenmelix.component
 
         public Button Button
         {
-            get
-            {
-                if (_button == null)
-                {
-                    _button = GetComponent<Button>() ?? gameObject.AddComponent<Button>();
-                }
-                return _button;
-            }
+            get { return _button != null ? _button : (_button = UIUtil.AddComponent<Button>(transform, "")); }
         }
 
         public void SetOnClick(UnityAction action)

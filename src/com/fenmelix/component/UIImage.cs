@@ -1,3 +1,4 @@
+using com.fenmelix.util;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -12,14 +13,7 @@ namespace com.fenmelix.component
 
         public Image Image
         {
-            get
-            {
-                if (_image == null)
-                {
-                    _image = GetComponent<Image>() ?? gameObject.AddComponent<Image>();
-                }
-                return _image;
-            }
+            get { return _image != null ? _image : (_image = UIUtil.AddComponent<Image>(transform, "")); }
         }
     }
 }

@@ -1,3 +1,4 @@
+using com.fenmelix.util;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -12,14 +13,7 @@ namespace com.fenmelix.component
 
         public RawImage RawImage
         {
-            get
-            {
-                if (_rawImage == null)
-                {
-                    _rawImage = GetComponent<RawImage>() ?? gameObject.AddComponent<RawImage>();
-                }
-                return _rawImage;
-            }
+            get { return _rawImage != null ? _rawImage : (_rawImage = UIUtil.AddComponent<RawImage>(transform, "")); }
         }
     }
 }

@@ -1,3 +1,4 @@
+using com.fenmelix.util;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -12,14 +13,7 @@ namespace com.fenmelix.component
 
         public Text Text
         {
-            get
-            {
-                if (_text == null)
-                {
-                    _text = GetComponent<Text>() ?? gameObject.AddComponent<Text>();
-                }
-                return _text;
-            }
+            get { return _text != null ? _text : (_text = UIUtil.AddComponent<Text>(transform, "")); }
         }
 
         public string TextText
