@@ -1,11 +1,28 @@
-using strange.extensions.command.impl;
+using com.fenmelix.network;
+using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class CancellationCmd : Command
+    /// <summary>
+    /// Removes the account on the server; then the session ends as in logout.
+    /// </summary>
+    public class CancellationCmd : LogoutCmd
     {
-        public override void Execute()
+        [Inject("cancellation user")]
+        public IService cancellationService { get; set; }
+
+        protected override IService Service { get { return cancellationService; } }
+
+        protected override void OnAnswer(ResponseBase res)
         {
+            if (res.IsSuccess)
+            {
+                base.OnAnswer(res);
+            }
+            else
+            {
+                Release();
+            }
         }
     }
 }

@@ -1,11 +1,15 @@
-using strange.extensions.command.impl;
+using com.fenmelix.network;
+using lantalix.strange.common;
+using lantalix.strange.login;
+using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class ChangePasswordCmd : Command
+    public class ChangePasswordCmd : AskCmd<ChangePasswordRequestData, ChangePasswordResponse, ChangePasswordSignal2UI>
     {
-        public override void Execute()
-        {
-        }
+        [Inject("change password")]
+        public IService service { get; set; }
+
+        protected override IService Service { get { return service; } }
     }
 }

@@ -31,19 +31,34 @@ namespace lantalix.strange.login
     }
 
     /// <summary>
+    /// What the server says of the user.
+    /// </summary>
+    public class UserInfo
+    {
+        public string id;
+        public string mobile;
+        public string nickname;
+        public string head;
+        public string company;
+        public bool hasPassword;
+    }
+
+    public class UserMemberInfo
+    {
+        public int level;
+        public string expire;
+    }
+
+    /// <summary>
     /// A session: the token and the user it belongs to.
     /// </summary>
     public class LoginResponse : ResponseBase
     {
         public LoginData data;
 
-        public class LoginData
+        public class LoginData : UserInfo
         {
             public string token;
-            public string id;
-            public string mobile;
-            public string nickname;
-            public bool hasPassword;
         }
     }
 

@@ -1,3 +1,6 @@
+using com.fenmelix.UI;
+using lantalix.strange.login;
+
 namespace lantalix.strange.model
 {
     /// <summary>
@@ -28,13 +31,19 @@ namespace lantalix.strange.model
         }
 
         /// <summary>
-        /// Register: a logged-in user who is not a guest.
+        /// Register: a logged-in user who is not a guest; any other power: one the server granted.
+        /// Normal tells a refused user: the login screen without a session, a message with one.
         /// </summary>
         public bool CheckPower(EPowerType type, ELoginMessage message)
         {
-            bool ok = IsLogin && !isGuest;
+            bool user = IsLogin && !isGuest;
+            bool ok = user && (type == EPowerType.Register || powers.Contains(type.ToString().ToLower()));
             if (!ok && message == ELoginMessage.Normal)
             {
+                if (!user)
+                {
+                    ViewManager.Instance.Open(new LoginViewUI());
+                }
                 UnityEngine.Debug.Log("power refused: " + type);
             }
             return ok;

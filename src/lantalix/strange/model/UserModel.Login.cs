@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using com.fenmelix.dm;
+using lantalix.strange.login;
+using UnityEngine;
+
+namespace lantalix.strange.model
+{
+    /// <summary>
+    /// What login fills; the token is kept in PlayerPrefs for auto login.
+    /// </summary>
+    public partial class UserModel
+    {
+        public const string TokenKey = "token";
+
+        public UserInfo info;
+        public UserMemberInfo member;
+        public List<string> powers = new List<string>();
+        public string inviteUrl;
+        public List<string> collectStones = new List<string>();
+        public List<string> collectPaves = new List<string>();
+        public List<TCustomizeProduct> customStones = new List<TCustomizeProduct>();
+
+        public void SetSession(LoginResponse.LoginData data)
+        {
+            ClearSession();
+            token = data.token;
+            info = data;
+            PlayerPrefs.SetString(TokenKey, token);
+            PlayerPrefs.Save();
+        }
+
+        public void ClearSession()
+        {
+            token = null;
+            isGuest = false;
+            info = null;
+            member = null;
+            inviteUrl = null;
+            powers.Clear();
+            collectStones.Clear();
+            collectPaves.Clear();
+            customStones.Clear();
+            PlayerPrefs.DeleteKey(TokenKey);
+            PlayerPrefs.Save();
+        }
+    }
+}
