@@ -1,11 +1,22 @@
+using lantalix.strange.common;
+using lantalix.strange.home.scene;
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
+using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
     public class ApplyComposedProductCmd : Command
     {
+        [Inject]
+        public ComposedPara para { get; set; }
+
+        [Inject]
+        public PaveProcessDoneSignal doneSignal { get; set; }
+
         public override void Execute()
         {
+            doneSignal.Dispatch(PaveModel.Instance.Pave(para.productId, para.productIds));
         }
     }
 }

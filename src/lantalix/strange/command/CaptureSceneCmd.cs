@@ -1,3 +1,4 @@
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 
 namespace lantalix.strange.command
@@ -6,6 +7,7 @@ namespace lantalix.strange.command
     {
         public override void Execute()
         {
+            PaveModel.Instance.Capture("capture.jpg");
         }
     }
 }

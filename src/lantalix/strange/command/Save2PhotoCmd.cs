@@ -1,3 +1,4 @@
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 
 namespace lantalix.strange.command
@@ -6,6 +7,11 @@ namespace lantalix.strange.command
     {
         public override void Execute()
         {
+            string path = PaveModel.Instance.Capture("photo.jpg");
+            if (path != null)
+            {
+                IOsReciveObj.Instance.Save2Photo(path);
+            }
         }
     }
 }
