@@ -6,9 +6,8 @@ namespace Backend
 {
     public partial class StubServer
     {
-        public readonly Dictionary<int, List<Dictionary<string, string>>> PaveCases = new Dictionary<int, List<Dictionary<string, string>>>();
-        public readonly Dictionary<int, List<string>> PaveCollects = new Dictionary<int, List<string>>();
-        public readonly Dictionary<int, List<string>> WaveGuideCollects = new Dictionary<int, List<string>>();
+        // Per user: "cases|<id>" (case rows), "pave|<id>" and "waveguide|<id>" (collected ids).
+        public readonly Dictionary<string, List<object>> PaveTables = new Dictionary<string, List<object>>();
         // Each mail sent: "user id|email|scene id|layout json".
         public readonly List<string> CadMails = new List<string>();
 
@@ -16,13 +15,13 @@ namespace Backend
         {
             routes["/api/pave-add-case"] = r =>
             {
-                List<Dictionary<string, string>> cases = PaveList(PaveCases, RequireUser(r).id);
+                List<object> cases = PaveList("cases", r);
                 string pave = PaveFound("third_pave", Str(r, "paveId"));
                 cases.Add(new Dictionary<string, string> { { "id", "uc" + r.User.id + "-" + (cases.Count + 1) }, { "pave_id", pave }, { "name", Str(r, "name") }, { "picture", Str(r, "picture") } });
                 return Ok(cases);
             };
-            routes["/api/pave-collect"] = r => PaveCollect(r, PaveCollects, "third_pave", "paveId");
-            routes["/api/wave-guide-collect"] = r => PaveCollect(r, WaveGuideCollects, "third_waveguide_line", "waveGuideId");
+            routes["/api/pave-collect"] = r => PaveCollect(r, "pave", "third_pave", "paveId");
+            routes["/api/wave-guide-collect"] = r => PaveCollect(r, "waveguide", "third_waveguide_line", "waveGuideId");
             routes["/api/cad-sender"] = r =>
             {
                 RequireUser(r);
@@ -39,9 +38,9 @@ namespace Backend
         }
 
         // Collects (state 1) or drops the catalogue row for the user; answers the user's ids.
-        private object PaveCollect(Request r, Dictionary<int, List<string>> table, string catalogue, string key)
+        private object PaveCollect(Request r, string table, string catalogue, string key)
         {
-            List<string> ids = PaveList(table, RequireUser(r).id);
+            List<object> ids = PaveList(table, r);
             string id = PaveFound(catalogue, Str(r, key));
             ids.Remove(id);
             if (Int(r, "state") == 1)
@@ -65,13 +64,14 @@ namespace Backend
             throw new RequestFault(404, "no " + id + " in " + table);
         }
 
-        private static List<T> PaveList<T>(Dictionary<int, List<T>> table, int userId)
+        private List<object> PaveList(string table, Request r)
         {
-            if (!table.ContainsKey(userId))
+            string key = table + "|" + RequireUser(r).id;
+            if (!PaveTables.ContainsKey(key))
             {
-                table[userId] = new List<T>();
+                PaveTables[key] = new List<object>();
             }
-            return table[userId];
+            return PaveTables[key];
         }
     }
 }

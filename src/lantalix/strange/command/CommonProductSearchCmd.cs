@@ -1,22 +1,15 @@
-using lantalix.strange.common;
-using lantalix.strange.scene3d;
-using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class CommonProductSearchCmd : Command
+    public class CommonProductSearchCmd : ProductListCmd
     {
         [Inject]
         public string key { get; set; }
 
-        [Inject]
-        public SceneProducListRefreshViewSignal refreshSignal { get; set; }
-
         public override void Execute()
         {
-            PaveModel model = PaveModel.Instance;
-            refreshSignal.Dispatch(model.Products("", null, key), model.layout);
+            Show(model.Products("", null, key));
         }
     }
 }

@@ -1,24 +1,17 @@
 using System.Collections.Generic;
 using com.fenmelix.component;
-using lantalix.strange.common;
-using lantalix.strange.scene3d;
-using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class CustomProductFilterCmd : Command
+    public class CustomProductFilterCmd : ProductListCmd
     {
         [Inject]
         public List<DropDownOption> options { get; set; }
 
-        [Inject]
-        public SceneProducListRefreshViewSignal refreshSignal { get; set; }
-
         public override void Execute()
         {
-            PaveModel model = PaveModel.Instance;
-            refreshSignal.Dispatch(model.Customs(options, null), model.layout);
+            Show(model.Customs(options, null));
         }
     }
 }

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using com.fenmelix.component;
-using lantalix.strange.common;
-using lantalix.strange.scene3d;
-using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class EnterpriseProductFilterCmd : Command
+    public class EnterpriseProductFilterCmd : ProductListCmd
     {
         [Inject]
         public string enterpriseId { get; set; }
@@ -15,14 +12,10 @@ namespace lantalix.strange.command
         [Inject]
         public List<DropDownOption> options { get; set; }
 
-        [Inject]
-        public SceneProducListRefreshViewSignal refreshSignal { get; set; }
-
         public override void Execute()
         {
-            PaveModel model = PaveModel.Instance;
             model.enterpriseId = enterpriseId;
-            refreshSignal.Dispatch(model.Products(enterpriseId, options, null), model.layout);
+            Show(model.Products(enterpriseId, options, null));
         }
     }
 }
