@@ -1,11 +1,15 @@
-using strange.extensions.command.impl;
+using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class EnterpriseProductSearchCmd : Command
+    public class EnterpriseProductSearchCmd : ProductListCmd
     {
+        [Inject]
+        public string key { get; set; }
+
         public override void Execute()
         {
+            Show(model.Products(model.enterpriseId, null, key));
         }
     }
 }
