@@ -1,3 +1,6 @@
+using com.fenmelix.UI;
+using lantalix.strange.home.stone;
+using lantalix.strange.model;
 using strange.extensions.command.impl;
 
 namespace lantalix.strange.command
@@ -6,6 +9,7 @@ namespace lantalix.strange.command
     {
         public override void Execute()
         {
+            ViewManager.Instance.Open(new EnterpriseAddressViewUI(EnterpriseModel.Instance.CurrentEnterprise));
         }
     }
 }

@@ -10,8 +10,8 @@ using strange.extensions.injector.api;
 namespace lantalix.strange.command
 {
     /// <summary>
-    /// Downloads the files of each product not downloaded yet; each one fetched whole is reported
-    /// to StoneDownloadFinishCmd.
+    /// Downloads the products not downloaded yet; each one fetched is reported to
+    /// StoneDownloadFinishCmd.
     /// </summary>
     public class StoneBatchDownCmd : Command
     {
@@ -24,31 +24,13 @@ namespace lantalix.strange.command
         [Inject]
         public StoneDownloadFinishSignal2Cmd downloadFinishSignal { get; set; }
 
-        private int left;
-
         public override void Execute()
         {
             List<TProduct> todo = products.FindAll(p => !StoneModel.Instance.Downloaded.Contains(p.id));
-            if (todo.Count == 0)
+            if (todo.Count > 0)
             {
-                return;
-            }
-            Retain();
-            left = todo.Count;
-            foreach (TProduct product in todo)
-            {
-                string id = product.id;
-                ProductFiles.Download(http, product, ok =>
-                {
-                    if (ok)
-                    {
-                        downloadFinishSignal.Dispatch(id);
-                    }
-                    if (--left == 0)
-                    {
-                        Release();
-                    }
-                });
+                Retain();
+                ProductFiles.Download(http, todo, downloadFinishSignal.Dispatch, Release);
             }
         }
     }

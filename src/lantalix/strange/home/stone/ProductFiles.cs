@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using com.fenmelix.dm;
 using com.fenmelix.network;
@@ -12,16 +13,27 @@ namespace lantalix.strange.home.stone
     /// </summary>
     public static class ProductFiles
     {
-        public static void Download(Http http, TProduct product, Action<bool> done)
+        /// <summary>
+        /// finished gets the id of each product fetched; done comes after the last answer.
+        /// </summary>
+        public static void Download(Http http, List<TProduct> products, Action<string> finished, Action done)
         {
-            http.Download(AppConst.ServerUrl + "/files/" + product.file_path, bytes =>
+            int left = products.Count;
+            foreach (TProduct product in products)
             {
-                if (bytes != null)
+                http.Download(AppConst.ServerUrl + "/files/" + product.file_path, bytes =>
                 {
-                    FileUtil.SaveFile(Util.GetDirectory("Product", product.id) + Util.GetFileNamePrefix(product.file_path), bytes);
-                }
-                done(bytes != null);
-            });
+                    if (bytes != null)
+                    {
+                        FileUtil.SaveFile(Util.GetDirectory("Product", product.id) + Util.GetFileNamePrefix(product.file_path), bytes);
+                        finished(product.id);
+                    }
+                    if (--left == 0)
+                    {
+                        done();
+                    }
+                });
+            }
         }
 
         public static void Delete(string id)
