@@ -29,6 +29,8 @@ namespace Lantalix.Tests
             PlayerPrefs.DeleteAll();
             UserModel.Reset();
             BaseDataModel.Reset();
+            StoneModel.Reset();
+            EnterpriseModel.Reset();
             IOsReciveObj.Reset();
             lantalix.strange.scene3d.PaveModel.Reset();
             Server = new StubServer(StubServer.FreePort());
