@@ -24,6 +24,35 @@ namespace lantalix.strange.buy
         }
     }
 
+    /// <summary>
+    /// An order the server opened, with the wallet's prepay id for the payment page.
+    /// </summary>
+    public class BuyOrderResponse : ResponseBase
+    {
+        public OrderData data;
+
+        public class OrderData
+        {
+            public string order_no;
+            public string order_type;
+            public float price;
+            public string prepayid;
+        }
+    }
+
+    /// <summary>
+    /// A yes/no answer: need to buy a scene, or member after payment.
+    /// </summary>
+    public class BuyStateResponse : ResponseBase
+    {
+        public StateData data;
+
+        public class StateData
+        {
+            public int state;
+        }
+    }
+
     public class SureBuyPara
     {
         public string order_type;

@@ -1,11 +1,16 @@
-using strange.extensions.command.impl;
+using com.fenmelix.network;
+using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
-    public class BuyCloudCmd : Command
+    public class BuyCloudCmd : BuyOrderCmd
     {
+        [Inject("buy cloud")]
+        public IService buyCloudService { get; set; }
+
         public override void Execute()
         {
+            RequestOrder(buyCloudService, null);
         }
     }
 }
