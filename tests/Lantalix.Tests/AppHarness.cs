@@ -30,6 +30,7 @@ namespace Lantalix.Tests
             UserModel.Reset();
             BaseDataModel.Reset();
             BuyModel.Reset();
+            ArticleModel.Reset();
             IOsReciveObj.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)

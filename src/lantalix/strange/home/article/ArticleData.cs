@@ -1,10 +1,17 @@
+using System.Collections.Generic;
+using com.fenmelix.dm;
 using com.fenmelix.network;
 
 namespace lantalix.strange.home.article
 {
     public class ArticleCardRequestData
     {
-        public string articleId;
+        /// <summary>
+        /// The card asked for the shop page: the command opens the page with it.
+        /// </summary>
+        public const int ShopPage = 1;
+
+        public int type;
     }
 
     public class ArticleCardResponse : ResponseBase
@@ -16,6 +23,7 @@ namespace lantalix.strange.home.article
             public string nickname;
             public string head;
             public string qr;
+            public string bg;
         }
     }
 
@@ -27,6 +35,30 @@ namespace lantalix.strange.home.article
         {
             public string url;
             public string qr;
+            public string hb;
+        }
+    }
+
+    public class ArticleListResponse : ResponseBase
+    {
+        public List<TArticle> data;
+    }
+
+    public class ArticleResponse : ResponseBase
+    {
+        public TArticle data;
+    }
+
+    /// <summary>
+    /// A file, logo or page the server made for an article.
+    /// </summary>
+    public class ArticleUrlResponse : ResponseBase
+    {
+        public UrlData data;
+
+        public class UrlData
+        {
+            public string url;
         }
     }
 }
