@@ -31,6 +31,8 @@ namespace Lantalix.Tests
             BaseDataModel.Reset();
             StoneModel.Reset();
             EnterpriseModel.Reset();
+            BuyModel.Reset();
+            ArticleModel.Reset();
             IOsReciveObj.Reset();
             lantalix.strange.scene3d.PaveModel.Reset();
             Server = new StubServer(StubServer.FreePort());
