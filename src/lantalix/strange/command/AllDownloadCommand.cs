@@ -1,11 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using com.fenmelix.dm;
+using com.fenmelix.network;
+using lantalix.strange.common;
+using lantalix.strange.model;
 using strange.extensions.command.impl;
+using strange.extensions.injector.api;
+using strange.extensions.signal.impl;
 
 namespace lantalix.strange.command
 {
+    // Scenes and products in turn; one whose data file is in the data folder is skipped.
     public class AllDownloadCommand : Command
     {
+        [Inject]
+        public List<string> ids { get; set; }
+
+        [Inject]
+        public Http http { get; set; }
+
+        [Inject]
+        public BatchDownloadSignal4UI batchDownloadSignal { get; set; }
+
+        [Inject]
+        public SceneDownloadFinishSignal2Cmd sceneFinishSignal { get; set; }
+
+        [Inject]
+        public StoneDownloadFinishSignal2Cmd stoneFinishSignal { get; set; }
+
+        private int _done;
+
         public override void Execute()
         {
+            Retain();
+            DownloadFiles.Each(ids, Download, Release);
+        }
+
+        private void Download(string id, Action next)
+        {
+            Action progress = () =>
+            {
+                batchDownloadSignal.Dispatch(++_done, ids.Count);
+                next();
+            };
+            TScene scene = BaseDataModel.Instance.Data.third_scene.Find(s => s.id == id);
+            TProduct product = BaseDataModel.Instance.Data.product.Find(p => p.id == id);
+            string folder = scene != null ? "Scene" : "Product";
+            List<string> files = scene != null ? DownloadFiles.Files(scene) : product != null ? new List<string> { product.logo, product.file_path } : null;
+            if (files == null || File.Exists(DownloadFiles.LocalPath(folder, id, files[1])))
+            {
+                progress();
+                return;
+            }
+            DownloadFiles.Fetch(http, folder, id, files, ok =>
+            {
+                if (ok)
+                {
+                    (scene != null ? (Signal<string>)sceneFinishSignal : stoneFinishSignal).Dispatch(id);
+                }
+                progress();
+            });
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace lantalix.strange.home
 {
     /// <summary>
@@ -22,7 +24,8 @@ namespace lantalix.strange.home
     }
 
     /// <summary>
-    /// One chosen filter option: the dict type and the dict entry.
+    /// One chosen filter option: the dict type and the entry (a dict, category or landscape
+    /// category id).
     /// </summary>
     public class FilterPara
     {
@@ -38,13 +41,18 @@ namespace lantalix.strange.home
         Landscape
     }
 
+    /// <summary>
+    /// The images to show and the one to show first.
+    /// </summary>
     public class BigImageData
     {
-        public string url;
+        public List<string> urls = new List<string>();
+        public int index;
     }
 
     public class VideoData
     {
+        public string name;
         public string url;
     }
 
