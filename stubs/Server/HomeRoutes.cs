@@ -19,11 +19,11 @@ namespace Backend
             routes["/api/get-recommend"] = r => Ok(RecommendedScenes().Select((s, i) => new { id = "r" + s["id"], scene_id = (string)s["id"], name = (string)s["name"], logo = (string)s["logo"], sort = i }).ToList());
             // The keys searched by the most users' lists, most first.
             routes["/api/search-hot-key"] = r => Ok(SearchKeys.Values.SelectMany(k => k).GroupBy(k => k).OrderByDescending(g => g.Count()).Take(10).Select(g => g.Key).ToList());
-            routes["/api/search-hot-key-sync"] = r => Ok(UserKeys(RequireUser(r)));
+            routes["/api/search-hot-key-sync"] = r => Ok(Of(SearchKeys, RequireUser(r).id));
             // The keys sent head the user's kept keys, without repeats.
             routes["/api/search-global-key-sync"] = r =>
             {
-                List<string> keys = UserKeys(RequireUser(r));
+                List<string> keys = Of(SearchKeys, RequireUser(r).id);
                 if (!r.Body.ContainsKey("keys") || !r.Body["keys"].IsArray)
                 {
                     return Fail(1, "keys required");
@@ -33,15 +33,6 @@ namespace Backend
                 keys.AddRange(merged);
                 return Ok(keys);
             };
-        }
-
-        private List<string> UserKeys(User user)
-        {
-            if (!SearchKeys.ContainsKey(user.id))
-            {
-                SearchKeys[user.id] = new List<string>();
-            }
-            return SearchKeys[user.id];
         }
 
         private IEnumerable<JsonData> RecommendedScenes()

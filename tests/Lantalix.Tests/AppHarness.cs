@@ -30,6 +30,7 @@ namespace Lantalix.Tests
             UserModel.Reset();
             BaseDataModel.Reset();
             HomeModel.Reset();
+            SceneModel.Reset();
             IOsReciveObj.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)

@@ -12,7 +12,7 @@ namespace Lantalix.Tests
 {
     public class HomeTests
     {
-        static AppHarness Start()
+        internal static AppHarness Start()
         {
             AppHarness app = new AppHarness();
             Assert.True(app.RunUntil(() => BaseDataModel.Instance.Data.third_scene.Count > 0));

@@ -11,7 +11,7 @@ using strange.extensions.signal.impl;
 
 namespace lantalix.strange.command
 {
-    // Scenes and products in turn; one whose data file is in the data folder is skipped.
+    // Scenes and products in turn; one whose last file is in the data folder is skipped.
     public class AllDownloadCommand : Command
     {
         [Inject]
@@ -48,7 +48,7 @@ namespace lantalix.strange.command
             TProduct product = BaseDataModel.Instance.Data.product.Find(p => p.id == id);
             string folder = scene != null ? "Scene" : "Product";
             List<string> files = scene != null ? DownloadFiles.Files(scene) : product != null ? new List<string> { product.logo, product.file_path } : null;
-            if (files == null || File.Exists(DownloadFiles.LocalPath(folder, id, files[1])))
+            if (files == null || File.Exists(DownloadFiles.LocalPath(folder, id, files[files.Count - 1])))
             {
                 progress();
                 return;

@@ -30,11 +30,12 @@ namespace lantalix.strange.common
             return Util.GetDirectory(folder, id) + Util.GetFileNamePrefix(file);
         }
 
-        // A scene's logo, data file (second) and base pictures.
+        // A scene's logo, base pictures and, last, its data file.
         public static List<string> Files(TScene scene)
         {
-            List<string> files = new List<string> { scene.logo, scene.file_path };
-            files.AddRange(BaseDataModel.Instance.Data.third_scene_base_picture.FindAll(p => p.scene_id == scene.id).ConvertAll(p => p.picture));
+            List<string> files = BaseDataModel.Instance.Data.third_scene_base_picture.FindAll(p => p.scene_id == scene.id).ConvertAll(p => p.picture);
+            files.Insert(0, scene.logo);
+            files.Add(scene.file_path);
             return files;
         }
 
