@@ -33,6 +33,8 @@ namespace Lantalix.Tests
             EnterpriseModel.Reset();
             BuyModel.Reset();
             ArticleModel.Reset();
+            HomeModel.Reset();
+            SceneModel.Reset();
             IOsReciveObj.Reset();
             lantalix.strange.scene3d.PaveModel.Reset();
             Server = new StubServer(StubServer.FreePort());
