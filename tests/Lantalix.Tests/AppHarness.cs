@@ -30,6 +30,7 @@ namespace Lantalix.Tests
             UserModel.Reset();
             BaseDataModel.Reset();
             IOsReciveObj.Reset();
+            MineModel.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)
             {

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using com.fenmelix.dm;
 using com.fenmelix.network;
 
 namespace lantalix.strange.home.mine
@@ -33,6 +36,23 @@ namespace lantalix.strange.home.mine
         }
     }
 
+    /// <summary>
+    /// Answer of "invitation res": how many the user invited, and how many of them are members.
+    /// </summary>
+    public class InvitationResData
+    {
+        public int count;
+        public int members;
+    }
+
+    public class NotifyData
+    {
+        public string id;
+        public string title;
+        public string content;
+        public string create_time;
+    }
+
     public class Contact
     {
         public string id;
@@ -45,10 +65,20 @@ namespace lantalix.strange.home.mine
         public string contactId;
     }
 
+    /// <summary>
+    /// contactId empty: the contact set through "share contact set"; caseIds: the uploaded cases.
+    /// </summary>
     public class ShareSceneSubmitData
     {
         public string title;
         public string contactId;
+        public List<string> caseIds;
+    }
+
+    public class ShareSceneResult
+    {
+        public TShare share;
+        public Contact contact;
     }
 
     public class ShareProductSubmitData
@@ -57,9 +87,28 @@ namespace lantalix.strange.home.mine
         public string title;
     }
 
+    public enum EShareChannel
+    {
+        Session,
+        Timeline,
+        Weibo
+    }
+
     public class ShareSmallToolData
     {
         public string title;
         public string url;
+        public EShareChannel channel;
+    }
+
+    public static class UploadFile
+    {
+        /// <summary>
+        /// The file's bytes as base64 for a request, null when there is no such file.
+        /// </summary>
+        public static string Base64(string path)
+        {
+            return File.Exists(path) ? Convert.ToBase64String(File.ReadAllBytes(path)) : null;
+        }
     }
 }

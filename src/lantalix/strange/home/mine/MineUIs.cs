@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using com.fenmelix.dm;
+using com.fenmelix.UI;
+
+namespace lantalix.strange.home.mine
+{
+    /// <summary>
+    /// The scene share view: the share list of cases.
+    /// </summary>
+    public class MineShareCaseViewUI : BaseUI
+    {
+        public MineShareCaseViewUI(List<TSceneShareCase> cases)
+            : base(UIType.MineShareCaseView, UIPriority.Three, cases)
+        {
+        }
+    }
+
+    public class ShareProductViewUI : BaseUI
+    {
+        public ShareProductViewUI(TProduct product)
+            : base(UIType.ShareProductView, UIPriority.Three, product)
+        {
+        }
+    }
+
+    public class ShareSmallToolViewUI : BaseUI
+    {
+        public ShareSmallToolViewUI(ShareSmallToolData data)
+            : base(UIType.ShareSmallToolView, UIPriority.Three, data)
+        {
+        }
+    }
+}
