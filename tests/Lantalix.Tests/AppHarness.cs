@@ -31,6 +31,7 @@ namespace Lantalix.Tests
             BaseDataModel.Reset();
             IOsReciveObj.Reset();
             MineModel.Reset();
+            CustomModel.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)
             {

@@ -30,4 +30,23 @@ namespace lantalix.strange.home.mine
         {
         }
     }
+
+    /// <summary>
+    /// Adds a custom stone: the one made from a native picture, or a new one when null.
+    /// </summary>
+    public class MineCloudStoneAddViewUI : BaseUI
+    {
+        public MineCloudStoneAddViewUI(TCustomizeProduct stone)
+            : base(UIType.MineCloudStoneAddView, UIPriority.Three, stone)
+        {
+        }
+    }
+
+    public class MineCloudStoneAdd2ViewUI : BaseUI
+    {
+        public MineCloudStoneAdd2ViewUI()
+            : base(UIType.MineCloudStoneAdd2View, UIPriority.Three)
+        {
+        }
+    }
 }

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.IO;
+using com.fenmelix.dm;
+using com.fenmelix.util;
+using LitJson;
+
+namespace lantalix.strange.model
+{
+    /// <summary>
+    /// The user's custom stones on this device: their pictures and list in the data folder.
+    /// </summary>
+    public class CustomModel
+    {
+        private static CustomModel _instance;
+
+        public static CustomModel Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new CustomModel();
+                }
+                return _instance;
+            }
+        }
+
+        public static string Folder
+        {
+            get { return Util.GetDirectory("Custom", null); }
+        }
+
+        public List<TCustomizeProduct> stones;
+
+        public CustomModel()
+        {
+            string file = Folder + "stones.json";
+            stones = File.Exists(file) ? JsonMapper.ToObject<List<TCustomizeProduct>>(File.ReadAllText(file)) : new List<TCustomizeProduct>();
+        }
+
+        public void Save()
+        {
+            File.WriteAllText(Folder + "stones.json", JsonMapper.ToJson(stones));
+        }
+
+        public static void Reset()
+        {
+            _instance = null;
+        }
+    }
+}
