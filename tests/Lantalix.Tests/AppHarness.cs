@@ -37,6 +37,8 @@ namespace Lantalix.Tests
             SceneModel.Reset();
             IOsReciveObj.Reset();
             lantalix.strange.scene3d.PaveModel.Reset();
+            MineModel.Reset();
+            CustomModel.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)
             {
