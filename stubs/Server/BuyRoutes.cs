@@ -19,8 +19,9 @@ namespace Backend
 
     public partial class StubServer
     {
-        public const long BaseCloud = 1L << 30;
         public const long CloudPack = 10L << 30;
+        // The space a user has without buying; tests may lower it.
+        public long CloudFreeSpace = 1L << 30;
 
         public readonly List<Order> Orders = new List<Order>();
         public readonly Dictionary<int, long> CloudBought = new Dictionary<int, long>();
@@ -47,9 +48,17 @@ namespace Backend
             return OwnedScenes.ContainsKey(userId) && OwnedScenes[userId].Contains(sceneId);
         }
 
+        /// <summary>
+        /// Article files and custom stones the user keeps.
+        /// </summary>
         public long CloudUsed(int userId)
         {
-            return Stored.ContainsKey(userId) ? Stored[userId].Values.Sum() : 0;
+            return (Stored.ContainsKey(userId) ? Stored[userId].Values.Sum() : 0) + CloudOf(userId).Sum(s => s.size);
+        }
+
+        public long CloudTotal(int userId)
+        {
+            return CloudFreeSpace + (CloudBought.ContainsKey(userId) ? CloudBought[userId] : 0);
         }
 
         partial void RegisterBuy()
@@ -57,9 +66,7 @@ namespace Backend
             routes["/api/query-cloud"] = r =>
             {
                 User u = RequireUser(r);
-                long bought;
-                CloudBought.TryGetValue(u.id, out bought);
-                return Ok(new Dictionary<string, long> { { "used", CloudUsed(u.id) }, { "total", BaseCloud + bought } });
+                return Ok(new Dictionary<string, long> { { "used", CloudUsed(u.id) }, { "total", CloudTotal(u.id) } });
             };
             routes["/api/buy-cloud"] = r => OpenOrder(RequireUser(r), "cloud", null, 30f);
             routes["/api/buy-member"] = r => OpenOrder(RequireUser(r), "member", null, 198f);

@@ -14,9 +14,6 @@ namespace Backend
     public partial class StubServer
     {
         public readonly Dictionary<int, List<CloudStone>> CloudStones = new Dictionary<int, List<CloudStone>>();
-        // The space a user has without buying; bought space (issue 8's cloud orders) adds to it.
-        public long CloudFreeSpace = 50L * 1024 * 1024;
-        public readonly Dictionary<int, long> CloudBought = new Dictionary<int, long>();
 
         public List<CloudStone> CloudOf(int userId)
         {
@@ -25,16 +22,6 @@ namespace Backend
                 CloudStones[userId] = new List<CloudStone>();
             }
             return CloudStones[userId];
-        }
-
-        public long CloudUsed(int userId)
-        {
-            return CloudOf(userId).Sum(s => s.size);
-        }
-
-        public long CloudTotal(int userId)
-        {
-            return CloudFreeSpace + (CloudBought.ContainsKey(userId) ? CloudBought[userId] : 0);
         }
 
         partial void RegisterCustom()

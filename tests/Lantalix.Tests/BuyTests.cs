@@ -82,7 +82,7 @@ namespace Lantalix.Tests
                 app.Get<QueryCloudSignal2Cmd>().Dispatch();
                 Assert.True(app.RunUntil(() => cloud != null));
                 Assert.Equal(1000, cloud.used);
-                Assert.Equal(StubServer.BaseCloud + StubServer.CloudPack, cloud.total);
+                Assert.Equal(app.Server.CloudFreeSpace + StubServer.CloudPack, cloud.total);
             }
         }
 
