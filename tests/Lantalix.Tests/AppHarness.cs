@@ -29,6 +29,7 @@ namespace Lantalix.Tests
             PlayerPrefs.DeleteAll();
             UserModel.Reset();
             BaseDataModel.Reset();
+            DiyModel.Reset();
             IOsReciveObj.Reset();
             Server = new StubServer(StubServer.FreePort());
             if (serverUp)
