@@ -35,6 +35,7 @@ namespace Lantalix.Tests
             ArticleModel.Reset();
             HomeModel.Reset();
             SceneModel.Reset();
+            DiyModel.Reset();
             IOsReciveObj.Reset();
             lantalix.strange.scene3d.PaveModel.Reset();
             MineModel.Reset();
