@@ -27,8 +27,8 @@ namespace Lantalix.Tests
             m.Open(BaseDataModel.Instance.Data.third_scene[0], new List<ApplyBoard> { new ApplyBoard { id = "f", width = 4900, height = 3700 }, new ApplyBoard { id = "w", width = 2400, height = 2400 } });
             m.selected = m.boards[0];
             new GameObject("cam") { tag = "MainCamera" }.AddComponent<Camera>();
-            FileUtil.SaveFile(Path.Combine(app.DataPath, "product/p1/texture.jpg"), new Texture2D(480, 240).EncodeToJPG());
-            FileUtil.SaveFile(Path.Combine(app.DataPath, "product/p2/texture.jpg"), new Texture2D(240, 120).EncodeToJPG());
+            FileUtil.SaveFile(Path.Combine(app.DataPath, "Product/p1/texture.jpg"), new Texture2D(480, 240).EncodeToJPG());
+            FileUtil.SaveFile(Path.Combine(app.DataPath, "Product/p2/texture.jpg"), new Texture2D(240, 120).EncodeToJPG());
         }
 
         public void Dispose()
@@ -52,7 +52,7 @@ namespace Lantalix.Tests
             Assert.Equal("p6", ids);
             G<EnterpriseProductSearchSignal2Cmd>().Dispatch("E2-");
             Assert.Equal("", ids);
-            m.customs.Add(new TCustomizeProduct { id = "u1", name = "白" });
+            CustomModel.Instance.stones.Add(new TCustomizeProduct { id = "u1", name = "白" });
             G<CustomProductSearchSignal2Cmd>().Dispatch("白");
             Assert.Equal("u1", ids);
             G<PaveListRefreshViewSignal>().AddListener(l => ids = l.Single().id);
@@ -94,7 +94,7 @@ namespace Lantalix.Tests
             Assert.Equal(new[] { 1, 120 }, new[] { shown, tex.width });
             G<SavePieceProductSignal2Cmd>().Dispatch(new SavePiecesPara());
             // Rows of 1200+600 by 1200 and 2400 by 600.
-            Assert.Equal(new[] { 2400, 1800 }, new[] { m.customs[0].width, m.customs[0].height });
+            Assert.Equal(new[] { 2400, 1800 }, new[] { CustomModel.Instance.stones[0].width, CustomModel.Instance.stones[0].height });
         }
 
         [Fact]
@@ -103,10 +103,10 @@ namespace Lantalix.Tests
             Texture2D cut = null;
             G<CutProductSelectSignal>().AddListener((p, t) => cut = t);
             G<CuttingSaveSignal2Cmd>().Dispatch(new CutPara { productId = "p1", rect = new Rect(1800, 0, 800, 600) });
-            Assert.Empty(m.customs);
+            Assert.Empty(CustomModel.Instance.stones);
             G<CuttingSaveSignal2Cmd>().Dispatch(new CutPara { productId = "p1", rect = new Rect(1200, 600, 1200, 600) });
-            Assert.Equal(new[] { 1200, 600, 240 }, new[] { m.customs[0].width, m.customs[0].height, cut.width });
-            Assert.True(File.Exists(Path.Combine(app.DataPath, m.customs[0].file_path)));
+            Assert.Equal(new[] { 1200, 600, 240 }, new[] { CustomModel.Instance.stones[0].width, CustomModel.Instance.stones[0].height, cut.width });
+            Assert.True(File.Exists(Path.Combine(app.DataPath, CustomModel.Instance.stones[0].file_path)));
         }
 
         [Fact]
@@ -115,7 +115,7 @@ namespace Lantalix.Tests
             TCustomizeProduct added = null;
             G<AddCustomizeProductSignal>().AddListener(c => added = c);
             G<Save2CustomizeSignal2Cmd>().Dispatch(new TCustomizeProduct());
-            Assert.Contains(added, m.customs);
+            Assert.Contains(added, CustomModel.Instance.stones);
             G<Save2PhotoSignal2Cmd>().Dispatch();
             Assert.True(File.Exists(IOsReciveObj.Instance.Requests.Single().Substring(6)));
         }
@@ -134,7 +134,7 @@ namespace Lantalix.Tests
             Assert.True(UIManager.Instance.ContainsKey(UIType.HomePageView).activeSelf);
             // Reopened as a saved scheme opens: the scene, then its saved state.
             m.Open(BaseDataModel.Instance.Data.third_scene[0], new List<ApplyBoard>());
-            Assert.True(m.Restore(m.saved.Single()));
+            Assert.True(m.Restore(SceneModel.Instance.saved.Single()));
             Assert.Equal(new[] { 1, 3 }, new[] { saved, m.Board("f").columns });
         }
 

@@ -62,7 +62,7 @@ namespace Lantalix.Tests
             app.LoginAs("13800000001");
             bool refused = false;
             StubLoop.LogReceived += (line, type) => refused |= line.Contains("s2 must be bought");
-            var saved = new SceneSaved { id = "v1", scene_id = "s2" };
+            var saved = new SceneSaved { id = "v1", scene_id = "s2", data = "[{\"id\":\"f\",\"width\":4900}]" };
             app.Get<SceneSavedOpenSignal2Cmd>().Dispatch(S("s2"), saved);
             Assert.True(app.RunUntil(() => refused));
             Assert.False(Open(UIType.Scene3dHomeView));
@@ -71,6 +71,7 @@ namespace Lantalix.Tests
             app.Get<SceneSavedOpenSignal2Cmd>().Dispatch(S("s1"), saved);
             Assert.True(Open(UIType.Scene3dHomeView));
             Assert.Same(saved, SceneModel.Instance.currentSaved);
+            Assert.Equal("f", lantalix.strange.scene3d.PaveModel.Instance.boards.Single().id);
             Assert.Equal(new[] { "s1", "s3" }, SceneModel.Instance.recent.Select(s => s.id));
         }
 

@@ -1,6 +1,7 @@
 using com.fenmelix.dm;
 using com.fenmelix.util;
 using lantalix.strange.common;
+using lantalix.strange.model;
 using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 using strange.extensions.injector.api;
@@ -21,7 +22,8 @@ namespace lantalix.strange.command
             {
                 product.id = FileUtil.GenerateGuid();
             }
-            PaveModel.Instance.customs.Add(product);
+            CustomModel.Instance.stones.Add(product);
+            CustomModel.Instance.Save();
             addSignal.Dispatch(product);
         }
     }

@@ -7,6 +7,7 @@ using Common.Log;
 using lantalix.strange.common;
 using lantalix.strange.home.scene;
 using lantalix.strange.model;
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
@@ -49,6 +50,8 @@ namespace lantalix.strange.command
         {
             SceneModel.Instance.current = scene;
             SceneModel.Instance.currentSaved = null;
+            // The boards are those of the scene's 3D model, which the engine loads; none are known before.
+            PaveModel.Instance.Open(scene, new List<ApplyBoard>());
             recodSignal.Dispatch(scene);
             ViewManager.Instance.Open(new SceneLoadingViewUI(scene));
             ViewManager.Instance.Open(new Scene3dHomeViewUI(scene), true);

@@ -1,6 +1,7 @@
 using com.fenmelix.dm;
 using com.fenmelix.util;
 using lantalix.strange.common;
+using lantalix.strange.model;
 using lantalix.strange.scene3d;
 using LitJson;
 using strange.extensions.command.impl;
@@ -24,8 +25,8 @@ namespace lantalix.strange.command
                 return;
             }
             SceneSaved s = new SceneSaved { id = FileUtil.GenerateGuid(), scene_id = model.scene.id, name = name, data = JsonMapper.ToJson(model.boards) };
-            model.saved.RemoveAll(x => x.scene_id == s.scene_id && x.name == name);
-            model.saved.Add(s);
+            SceneModel.Instance.saved.RemoveAll(x => x.scene_id == s.scene_id && x.name == name);
+            SceneModel.Instance.saved.Add(s);
             saveSignal.Dispatch();
         }
     }

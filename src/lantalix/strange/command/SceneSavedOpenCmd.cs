@@ -1,5 +1,6 @@
 using com.fenmelix.dm;
 using lantalix.strange.model;
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
@@ -17,6 +18,7 @@ namespace lantalix.strange.command
             if (model.current != null && model.current.id == saved.scene_id)
             {
                 model.currentSaved = saved;
+                PaveModel.Instance.Restore(saved);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace lantalix.strange.command
             }
             foreach (TProduct product in products)
             {
-                ProductFiles.Delete(product.id);
+                DownloadFiles.Delete("Product", product.id);
                 deleteFinishSignal.Dispatch(product.id);
             }
         }

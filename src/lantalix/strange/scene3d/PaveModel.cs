@@ -30,8 +30,6 @@ namespace lantalix.strange.scene3d
         public ApplyBoard selected;
         public GridViewLayoutType layout;
         public string enterpriseId;
-        public List<TCustomizeProduct> customs = new List<TCustomizeProduct>();
-        public List<SceneSaved> saved = new List<SceneSaved>();
         public SceneProduct pieceProduct;
         public Texture2D pieceTexture;
         public List<PieceData> pieces = new List<PieceData>();
@@ -71,7 +69,7 @@ namespace lantalix.strange.scene3d
 
         public static SceneProduct ToScene(TProduct p)
         {
-            return new SceneProduct { id = p.id, name = p.name, width = p.width, height = p.height, file_path = p.file_path };
+            return new SceneProduct { id = p.id, name = p.name, width = p.width, height = p.height, file_path = DownloadFiles.LocalPath("Product", p.id, p.file_path) };
         }
 
         public static SceneProduct ToScene(TCustomizeProduct p)
@@ -82,7 +80,7 @@ namespace lantalix.strange.scene3d
         public SceneProduct Product(string id)
         {
             TProduct p = Data.product.Find(x => x.id == id);
-            TCustomizeProduct c = customs.Find(x => x.id == id);
+            TCustomizeProduct c = CustomModel.Instance.stones.Find(x => x.id == id);
             return p != null ? ToScene(p) : c != null ? ToScene(c) : null;
         }
 
@@ -96,7 +94,7 @@ namespace lantalix.strange.scene3d
 
         public List<SceneProduct> Customs(List<DropDownOption> options, string key)
         {
-            return customs.Where(c => Matches(options, c.category_id) && Hit(key, c.name)).Select(ToScene).ToList();
+            return CustomModel.Instance.stones.Where(c => Matches(options, c.category_id) && Hit(key, c.name)).Select(ToScene).ToList();
         }
 
         private static bool Matches(List<DropDownOption> options, params string[] values)
@@ -172,7 +170,7 @@ namespace lantalix.strange.scene3d
         // The product's picture in the data folder, null when it is not there.
         public static Texture2D Texture(SceneProduct p)
         {
-            string file = Path.Combine(Application.persistentDataPath, p.file_path ?? "");
+            string file = p.file_path ?? "";
             Texture2D tex = new Texture2D(2, 2);
             return File.Exists(file) && tex.LoadImage(File.ReadAllBytes(file)) ? tex : null;
         }
@@ -202,12 +200,14 @@ namespace lantalix.strange.scene3d
         public TCustomizeProduct AddCustom(string name, string category, Texture2D tex, float width, float height)
         {
             string id = FileUtil.GenerateGuid();
-            TCustomizeProduct c = new TCustomizeProduct { id = id, name = name, category_id = category, file_path = "Customize/" + id + ".jpg" };
+            TCustomizeProduct c = new TCustomizeProduct { id = id, name = name, category_id = category, file_path = CustomModel.Folder + id + ".jpg" };
             c.width = Mathf.RoundToInt(width);
             c.height = Mathf.RoundToInt(height);
             c.update_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            FileUtil.SaveFile(Path.Combine(Application.persistentDataPath, c.file_path), tex.EncodeToJPG());
-            customs.Add(c);
+            c.logo = c.file_path;
+            FileUtil.SaveFile(c.file_path, tex.EncodeToJPG());
+            CustomModel.Instance.stones.Add(c);
+            CustomModel.Instance.Save();
             return c;
         }
 

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using com.fenmelix.dm;
 using com.fenmelix.network;
+using lantalix.strange.common;
 using com.fenmelix.util;
-using UnityEngine;
 
 namespace lantalix.strange.home.stone
 {
@@ -25,7 +24,7 @@ namespace lantalix.strange.home.stone
                 {
                     if (bytes != null)
                     {
-                        FileUtil.SaveFile(Util.GetDirectory("Product", product.id) + Util.GetFileNamePrefix(product.file_path), bytes);
+                        FileUtil.SaveFile(DownloadFiles.LocalPath("Product", product.id, product.file_path), bytes);
                         finished(product.id);
                     }
                     if (--left == 0)
@@ -33,15 +32,6 @@ namespace lantalix.strange.home.stone
                         done();
                     }
                 });
-            }
-        }
-
-        public static void Delete(string id)
-        {
-            string dir = Path.Combine(Application.persistentDataPath, "Product", id);
-            if (Directory.Exists(dir))
-            {
-                Directory.Delete(dir, true);
             }
         }
     }
