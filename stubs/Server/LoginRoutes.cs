@@ -12,8 +12,6 @@ namespace Backend
         private readonly Dictionary<string, KeyValuePair<string, DateTime>> smsCodes = new Dictionary<string, KeyValuePair<string, DateTime>>();
         private readonly Dictionary<string, User> wxUsers = new Dictionary<string, User>();
         // Per user id, the ids of the stone products and of the paves collected.
-        public readonly Dictionary<int, List<string>> StoneCollects = new Dictionary<int, List<string>>();
-        public readonly Dictionary<int, List<string>> PaveCollects = new Dictionary<int, List<string>>();
 
         /// <summary>
         /// The last code the SMS gateway sent to the mobile, read from the server log.
@@ -112,8 +110,12 @@ namespace Backend
             routes["/api/user-power-check"] = r => Ok(Powers(RequireUser(r)));
             routes["/api/power-check"] = r => Powers(RequireUser(r)).Contains(Str(r, "power") ?? "") ? Ok() : Fail(403, "no right");
             routes["/api/user-invitation-url"] = r => Ok(new JsonData(Url + "/files/invite/" + RequireUser(r).id + ".html"));
-            routes["/api/get-stone-product-collect-list"] = r => Ok(Collected(StoneCollects, RequireUser(r)));
-            routes["/api/pave-collect-list"] = r => Ok(Collected(PaveCollects, RequireUser(r)));
+            routes["/api/get-stone-product-collect-list"] = r =>
+            {
+                HashSet<string> ids;
+                return Ok(ProductCollects.TryGetValue(RequireUser(r).id, out ids) ? new List<string>(ids) : new List<string>());
+            };
+            routes["/api/pave-collect-list"] = r => Ok(PaveList("pave", r));
             routes["/api/heart-beat"] = r =>
             {
                 // A token no longer the user's own: the user has logged in elsewhere since.
@@ -130,8 +132,8 @@ namespace Backend
             {
                 User u = RequireUser(r);
                 Users.Remove(u);
-                StoneCollects.Remove(u.id);
-                PaveCollects.Remove(u.id);
+                ProductCollects.Remove(u.id);
+                PaveTables.Remove("pave|" + u.id);
                 Log("user " + u.id + " cancelled");
                 return Ok();
             };
@@ -184,12 +186,6 @@ namespace Backend
         private static List<string> Powers(User u)
         {
             return u.memberLevel > 0 && u.memberExpiry > DateTime.Now ? new List<string> { "member" } : new List<string>();
-        }
-
-        private static List<string> Collected(Dictionary<int, List<string>> table, User u)
-        {
-            List<string> ids;
-            return table.TryGetValue(u.id, out ids) ? ids : new List<string>();
         }
     }
 }

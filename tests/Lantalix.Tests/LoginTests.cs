@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Backend;
 using com.fenmelix.UI;
 using lantalix.strange.common;
@@ -124,8 +125,10 @@ namespace Lantalix.Tests
         {
             User user = app.LoginAs(M);
             Assert.Equal(403, Power());
+            app.Server.ProductCollects[user.id] = new HashSet<string> { "p1" };
             app.Get<LoginInitSignal2Cmd>().Dispatch();
             Assert.True(app.RunUntil(() => initDone) && U.CheckPower(EPowerType.Register, ELoginMessage.Normal));
+            Assert.Contains("p1", StoneModel.Instance.Collected);
             Assert.False(U.CheckPower(EPowerType.Member, ELoginMessage.Normal));
             // As the purchase confirmation does once an order is paid.
             user.memberLevel = 1;

@@ -5,6 +5,7 @@ using com.fenmelix.network.response;
 using lantalix.strange.common;
 using lantalix.strange.login;
 using lantalix.strange.model;
+using lantalix.strange.scene3d;
 using strange.extensions.command.impl;
 using strange.extensions.injector.api;
 
@@ -59,10 +60,10 @@ namespace lantalix.strange.command
 
         private void OnStones(DataResponse<List<string>> res)
         {
-            model.collectStones = res.data ?? new List<string>();
+            StoneModel.Instance.Collected.UnionWith(res.data ?? new List<string>());
             paveCollectListService.Request<DataResponse<List<string>>>(null, paves =>
             {
-                model.collectPaves = paves.data ?? new List<string>();
+                PaveModel.Instance.paveCollects = paves.data ?? new List<string>();
                 customStoneListService.Request<DataResponse<List<TCustomizeProduct>>>(null, customs =>
                 {
                     model.customStones = customs.data ?? new List<TCustomizeProduct>();

@@ -16,8 +16,6 @@ namespace lantalix.strange.model
         public UserMemberInfo member;
         public List<string> powers = new List<string>();
         public string inviteUrl;
-        public List<string> collectStones = new List<string>();
-        public List<string> collectPaves = new List<string>();
         public List<TCustomizeProduct> customStones = new List<TCustomizeProduct>();
 
         public void SetSession(LoginResponse.LoginData data)
@@ -37,8 +35,8 @@ namespace lantalix.strange.model
             member = null;
             inviteUrl = null;
             powers.Clear();
-            collectStones.Clear();
-            collectPaves.Clear();
+            StoneModel.Instance.Collected.Clear();
+            lantalix.strange.scene3d.PaveModel.Instance.paveCollects.Clear();
             customStones.Clear();
             PlayerPrefs.DeleteKey(TokenKey);
             PlayerPrefs.Save();
