@@ -109,7 +109,7 @@ namespace Backend
             };
             routes["/api/user-power-check"] = r => Ok(Powers(RequireUser(r)));
             routes["/api/power-check"] = r => Powers(RequireUser(r)).Contains(Str(r, "power") ?? "") ? Ok() : Fail(403, "no right");
-            routes["/api/user-invitation-url"] = r => Ok(new JsonData(Url + "/files/invite/" + RequireUser(r).id + ".html"));
+            routes["/api/user-invitation-url"] = r => Ok(Url + "/files/invite/" + RequireUser(r).id + ".html");
             routes["/api/get-stone-product-collect-list"] = r =>
             {
                 HashSet<string> ids;

@@ -63,8 +63,8 @@ namespace Backend
 
         partial void RegisterMine()
         {
-            routes["/api/change-user-head-pic"] = r => Ok(new JsonData(RequireUser(r).head = UploadUrl(r, "head")));
-            routes["/api/change-enter-logo-pic"] = r => Ok(new JsonData(MineOf(RequireUser(r).id).logo = UploadUrl(r, "logo")));
+            routes["/api/change-user-head-pic"] = r => Ok(RequireUser(r).head = UploadUrl(r, "head"));
+            routes["/api/change-enter-logo-pic"] = r => Ok(MineOf(RequireUser(r).id).logo = UploadUrl(r, "logo"));
             routes["/api/update-user-info"] = r =>
             {
                 User u = RequireUser(r);
@@ -120,7 +120,7 @@ namespace Backend
                 }
                 string id = "c" + nextMineId++;
                 ShareUploads[id] = u.id;
-                return Ok(new JsonData(id));
+                return Ok(id);
             };
             routes["/api/share-scene-submit"] = r =>
             {

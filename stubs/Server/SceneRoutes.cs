@@ -44,7 +44,7 @@ namespace Backend
             routes["/api/cust-banner-ad"] = r => Ok(Of(CustomBanners, RequireUser(r).id));
             // Without banners of the user's own, the cases show those of the recommended scenes.
             routes["/api/no-cust-banner-ad"] = r => Ok(RecommendedScenes().Select(s => new { id = "c" + s["id"], image = (string)s["logo"], link = (string)s["id"] }).ToList());
-            routes["/api/scene-custom-phone"] = r => Ok(new JsonData(RequireUser(r).mobile));
+            routes["/api/scene-custom-phone"] = r => Ok(RequireUser(r).mobile);
         }
 
         public void AddCustomBanner(int userId, string image, string link)

@@ -185,7 +185,7 @@ namespace Backend
             JsonData answer = new JsonData();
             answer["code"] = code;
             answer["msg"] = msg;
-            answer["data"] = data == null || data is JsonData ? (JsonData)data : JsonMapper.ToObject(JsonMapper.ToJson(data));
+            answer["data"] = data == null || data is JsonData ? (JsonData)data : data is string ? new JsonData(data) : JsonMapper.ToObject(JsonMapper.ToJson(data));
             return answer;
         }
 
