@@ -1,11 +1,23 @@
 // Stand-in for the DIY scene file: the objects it holds and the references its inspector sets.
+using System.Runtime.CompilerServices;
 using lantalix.strange.diy;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 internal static class DiyScene
 {
+    // The scene is in the build: the app's assembly registers it with the scene manager as it loads
+    // (CA2255 warns of initializers in libraries; this assembly is the app).
+#pragma warning disable CA2255
+    [ModuleInitializer]
+    internal static void Register()
+    {
+        SceneManager.AddScene("Diy", Build);
+    }
+#pragma warning restore CA2255
+
     // Built inactive, then woken as a loaded scene is. The plan camera shows one plan unit a pixel.
-    internal static GameObject Build()
+    private static GameObject Build()
     {
         GameObject root = new GameObject("Diy");
         root.SetActive(false);

@@ -1,8 +1,6 @@
 // Stand-in additions for the Unity engine used by the DIY plan: camera rays, the pressing camera of a pointer event, scene loading.
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -50,17 +48,21 @@ namespace UnityEngine.SceneManagement
         public bool isLoaded { get; internal set; }
     }
 
-    // A scene's objects are made by its scene file stand-in: the class <name>Scene of a loaded assembly,
-    // with a static Build() returning the scene's root. Every load is additive: the code loads no
-    // scene in Single mode.
+    // A scene's objects are made by its scene file stand-in, which registers itself under the scene's
+    // name with AddScene. Every load is additive: the code loads no scene in Single mode.
     public static partial class SceneManager
     {
+        private static readonly Dictionary<string, Func<GameObject>> scenes = new Dictionary<string, Func<GameObject>>();
         private static readonly Dictionary<string, GameObject> roots = new Dictionary<string, GameObject>();
+
+        public static void AddScene(string sceneName, Func<GameObject> build)
+        {
+            scenes[sceneName] = build;
+        }
 
         public static void LoadScene(string sceneName, LoadSceneMode mode)
         {
-            Type scene = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(sceneName + "Scene")).First(t => t != null);
-            roots[sceneName] = (GameObject)scene.GetMethod("Build", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
+            roots[sceneName] = scenes[sceneName]();
         }
 
         public static Scene GetSceneByName(string name) => new Scene { isLoaded = roots.TryGetValue(name, out GameObject root) && root != null };
