@@ -1,6 +1,5 @@
 // Part of the stand-in for the app's back-end server: paving cases, pattern and wave-guide collections, CAD mails.
 using System.Collections.Generic;
-using LitJson;
 
 namespace Backend
 {
@@ -53,15 +52,11 @@ namespace Backend
         // The id when the catalogue table has that row; otherwise answers 404.
         private string PaveFound(string table, string id)
         {
-            JsonData rows = Catalogue.ContainsKey(table) ? Catalogue[table] : new JsonData();
-            for (int i = 0; rows.IsArray && i < rows.Count; i++)
+            if (StoneRow(table, id) == null)
             {
-                if ((string)rows[i]["id"] == id)
-                {
-                    return id;
-                }
+                throw new RequestFault(404, "no " + id + " in " + table);
             }
-            throw new RequestFault(404, "no " + id + " in " + table);
+            return id;
         }
 
         private List<object> PaveList(string table, Request r)

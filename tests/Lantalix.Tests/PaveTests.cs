@@ -132,9 +132,7 @@ namespace Lantalix.Tests
             G<SceneQuitSignal2Cmd>().Dispatch();
             Assert.Null(UIManager.Instance.ContainsKey(UIType.Scene3dHomeView));
             Assert.True(UIManager.Instance.ContainsKey(UIType.HomePageView).activeSelf);
-            // Reopened as a saved scheme opens: the scene, then its saved state.
-            m.Open(BaseDataModel.Instance.Data.third_scene[0], new List<ApplyBoard>());
-            Assert.True(m.Restore(SceneModel.Instance.saved.Single()));
+            G<SceneSavedOpenSignal2Cmd>().Dispatch(BaseDataModel.Instance.Data.third_scene[0], SceneModel.Instance.saved.Single());
             Assert.Equal(new[] { 1, 3 }, new[] { saved, m.Board("f").columns });
         }
 
@@ -144,7 +142,7 @@ namespace Lantalix.Tests
             List<TSceneShareCase> shared = null;
             G<ShowShareSceneSignal2Cmd>().AddListener(l => shared = l);
             G<CaptureSceneSignal2Cmd>().Dispatch();
-            Assert.True(File.Exists(Path.Combine(app.DataPath, "scene/s1/capture.jpg")));
+            Assert.True(File.Exists(Path.Combine(app.DataPath, "Scene/s1/capture.jpg")));
             G<SceneShareSignal2Cmd>().Dispatch();
             Assert.True(File.Exists(shared.Single(c => c.scene_id == "s1").picture));
         }

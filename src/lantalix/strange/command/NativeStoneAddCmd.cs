@@ -1,8 +1,6 @@
-using System;
 using System.IO;
 using com.fenmelix.dm;
 using com.fenmelix.UI;
-using com.fenmelix.util;
 using lantalix.strange.home.mine;
 using lantalix.strange.model;
 using strange.extensions.command.impl;
@@ -29,14 +27,7 @@ namespace lantalix.strange.command
             byte[] bytes = File.ReadAllBytes(path);
             Texture2D texture = new Texture2D(2, 2);
             texture.LoadImage(bytes);
-            TCustomizeProduct stone = new TCustomizeProduct();
-            stone.id = FileUtil.GenerateGuid();
-            stone.name = Path.GetFileNameWithoutExtension(path);
-            stone.file_path = stone.logo = CustomModel.Folder + stone.id + Path.GetExtension(path);
-            stone.width = texture.width;
-            stone.height = texture.height;
-            stone.update_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            FileUtil.SaveFile(stone.file_path, bytes);
+            TCustomizeProduct stone = CustomModel.NewStone(Path.GetFileNameWithoutExtension(path), Path.GetExtension(path), texture.width, texture.height, bytes);
             ViewManager.Instance.Open(new MineCloudStoneAddViewUI(stone));
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using com.fenmelix.dm;
@@ -36,6 +37,16 @@ namespace lantalix.strange.model
         {
             string file = Folder + "stones.json";
             stones = File.Exists(file) ? JsonMapper.ToObject<List<TCustomizeProduct>>(File.ReadAllText(file)) : new List<TCustomizeProduct>();
+        }
+
+        // A new stone of the picture, kept in the data folder; not on the list yet.
+        public static TCustomizeProduct NewStone(string name, string extension, int width, int height, byte[] picture)
+        {
+            TCustomizeProduct stone = new TCustomizeProduct { id = FileUtil.GenerateGuid(), name = name, width = width, height = height };
+            stone.file_path = stone.logo = Folder + stone.id + extension;
+            stone.update_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            FileUtil.SaveFile(stone.file_path, picture);
+            return stone;
         }
 
         public void Save()

@@ -52,14 +52,9 @@ namespace lantalix.strange.scene3d
         }
 
         // Lays a saved scheme of the opened scene back on its boards.
-        public bool Restore(SceneSaved s)
+        public void Restore(SceneSaved s)
         {
-            if (scene == null || s.scene_id != scene.id)
-            {
-                return false;
-            }
             Open(scene, JsonMapper.ToObject<List<ApplyBoard>>(s.data));
-            return true;
         }
 
         public ApplyBoard Board(string id)
@@ -199,13 +194,8 @@ namespace lantalix.strange.scene3d
         // A new custom product, its picture kept in the data folder.
         public TCustomizeProduct AddCustom(string name, string category, Texture2D tex, float width, float height)
         {
-            string id = FileUtil.GenerateGuid();
-            TCustomizeProduct c = new TCustomizeProduct { id = id, name = name, category_id = category, file_path = CustomModel.Folder + id + ".jpg" };
-            c.width = Mathf.RoundToInt(width);
-            c.height = Mathf.RoundToInt(height);
-            c.update_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            c.logo = c.file_path;
-            FileUtil.SaveFile(c.file_path, tex.EncodeToJPG());
+            TCustomizeProduct c = CustomModel.NewStone(name, ".jpg", Mathf.RoundToInt(width), Mathf.RoundToInt(height), tex.EncodeToJPG());
+            c.category_id = category;
             CustomModel.Instance.stones.Add(c);
             CustomModel.Instance.Save();
             return c;
@@ -229,7 +219,7 @@ namespace lantalix.strange.scene3d
             cam.targetTexture = null;
             RenderTexture.active = null;
             rt.Release();
-            string path = Path.Combine(Application.persistentDataPath, Path.GetDirectoryName(scene.file_path), fileName);
+            string path = DownloadFiles.LocalPath("Scene", scene.id, fileName);
             FileUtil.SaveFile(path, tex.EncodeToJPG());
             return path;
         }
