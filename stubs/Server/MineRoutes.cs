@@ -110,7 +110,7 @@ namespace Backend
             routes["/api/share-scene-upload"] = r =>
             {
                 User u = RequireUser(r);
-                if (!CatalogueHas("third_scene", Str(r, "scene_id")))
+                if (StoneRow("third_scene", Str(r, "scene_id")) == null)
                 {
                     return Fail(404, "no such scene");
                 }
@@ -137,7 +137,7 @@ namespace Backend
             routes["/api/share-product-submit"] = r =>
             {
                 User u = RequireUser(r);
-                return CatalogueHas("product", Str(r, "productId")) ? Ok(AddShare(u, Str(r, "title"))) : Fail(404, "no such product");
+                return StoneRow("product", Str(r, "productId")) != null ? Ok(AddShare(u, Str(r, "title"))) : Fail(404, "no such product");
             };
             routes["/api/share-log"] = r => Ok(MineOf(RequireUser(r).id).shares);
             routes["/api/share-log-delete"] = r => MineOf(RequireUser(r).id).shares.RemoveAll(s => s.id == Str(r, "id")) > 0 ? Ok() : Fail(404, "no such share");
@@ -171,12 +171,6 @@ namespace Backend
         {
             UploadBytes(r);
             return Url + "/files/" + folder + "/" + r.User.id + "/" + Guid.NewGuid().ToString("N") + ".png";
-        }
-
-        private bool CatalogueHas(string table, string id)
-        {
-            JsonData rows = Catalogue.ContainsKey(table) ? Catalogue[table] : null;
-            return rows != null && Enumerable.Range(0, rows.Count).Any(i => rows[i]["id"].ToString() == id);
         }
 
         private List<User> Invited(User u)

@@ -6,6 +6,7 @@ using com.fenmelix.dm;
 using com.fenmelix.UI;
 using lantalix.strange.common;
 using lantalix.strange.home.mine;
+using lantalix.strange.login;
 using lantalix.strange.model;
 using UnityEngine;
 using Xunit;
@@ -53,6 +54,7 @@ namespace Lantalix.Tests
         [Fact]
         public void ProfileChangesReachServerAndModelAndRefusalsDoNot()
         {
+            UserModel.Instance.info = new UserInfo();
             List<object> got = new List<object>();
             app.Get<ChangeHeadSignal2UI>().AddListener(got.Add);
             app.Get<ChangeLogoSignal2UI>().AddListener(got.Add);
@@ -63,9 +65,9 @@ namespace Lantalix.Tests
             app.Get<UpdatUserInfoSignal2Cmd>().Dispatch(new UpdateUserInfoData { nickname = "Lee", company = "Co" });
             app.Get<UpdatShareInfoSignal2Cmd>().Dispatch(new UpdateShareInfoData { shareName = "Lee", sharePhone = "123" });
             Assert.True(app.RunUntil(() => got.Count == 4));
-            Assert.Equal(user.head, M.head);
-            Assert.Equal(new HashSet<object> { M.head, null, true, false }, new HashSet<object>(got));
-            Assert.Equal("Co", user.company);
+            Assert.Equal(user.head, UserModel.Instance.info.head);
+            Assert.Equal(new HashSet<object> { user.head, null, true, false }, new HashSet<object>(got));
+            Assert.Equal(new[] { "Co", "Co" }, new[] { user.company, UserModel.Instance.info.company });
             UserModel.Instance.token = null;
             app.Get<ChangeHeadSignal2Cmd>().Dispatch(Picture());
             Assert.True(app.RunUntil(() => got.Count == 5));

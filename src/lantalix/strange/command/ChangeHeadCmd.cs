@@ -24,9 +24,9 @@ namespace lantalix.strange.command
             Retain();
             service.Request<DataResponse<string>>(new { file = UploadFile.Base64(path) }, res =>
             {
-                if (res.IsSuccess)
+                if (res.IsSuccess && UserModel.Instance.info != null)
                 {
-                    MineModel.Instance.head = res.data;
+                    UserModel.Instance.info.head = res.data;
                 }
                 done.Dispatch(res.data);
                 Release();

@@ -23,9 +23,10 @@ namespace lantalix.strange.command
             Retain();
             service.Request<ResponseBase>(data, res =>
             {
-                if (res.IsSuccess)
+                if (res.IsSuccess && UserModel.Instance.info != null)
                 {
-                    MineModel.Instance.userInfo = data;
+                    UserModel.Instance.info.nickname = data.nickname;
+                    UserModel.Instance.info.company = data.company;
                 }
                 done.Dispatch(res.IsSuccess);
                 Release();

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using com.fenmelix.dm;
+using lantalix.strange.common;
 using lantalix.strange.home.mine;
 
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the "mine" pages show: profile, notifications, invitations, the share list of cases,
-    /// contacts and the share log.
+    /// What the "mine" pages show (the user's own info is UserModel.info): logo, share info,
+    /// notifications, invitations, the share list of cases, contacts and the share log.
     /// </summary>
     public class MineModel
     {
@@ -24,9 +25,7 @@ namespace lantalix.strange.model
             }
         }
 
-        public string head;
         public string logo;
-        public UpdateUserInfoData userInfo;
         public UpdateShareInfoData shareInfo;
         public InvitationResData invitation;
         public List<NotifyData> notifies = new List<NotifyData>();
@@ -42,7 +41,7 @@ namespace lantalix.strange.model
             shareCase.id = scene.id + (saved ? "-saved" : "-original");
             shareCase.scene_id = scene.id;
             shareCase.name = scene.name;
-            shareCase.picture = scene.logo;
+            shareCase.picture = DownloadFiles.LocalPath("Scene", scene.id, scene.logo);
             shareCase.is_saved = saved;
             return shareCase;
         }
