@@ -52,7 +52,7 @@ namespace Lantalix.Tests
             Assert.True(app.RunUntil(() => app.Server.SceneCases.ContainsKey(user.id)));
             Assert.Equal(new[] { "s3" }, done);
             Assert.Equal("kept", File.ReadAllText(kept));
-            Assert.Equal(new[] { "s3" }, app.Server.SceneCases[user.id]);
+            Assert.Equal(new[] { "s1", "s3" }, app.Server.SceneCases[user.id]);
         }
 
         [Fact]
@@ -72,7 +72,8 @@ namespace Lantalix.Tests
             Assert.True(Open(UIType.Scene3dHomeView));
             Assert.Same(saved, SceneModel.Instance.currentSaved);
             Assert.Equal("f", lantalix.strange.scene3d.PaveModel.Instance.boards.Single().id);
-            Assert.Equal(new[] { "s1", "s3" }, SceneModel.Instance.recent.Select(s => s.id));
+            app.Get<SceneOpenSignal2Cmd>().Dispatch(S("s3"));
+            Assert.Equal(new[] { "s3", "s1" }, SceneModel.Instance.recent.Select(s => s.id));
         }
 
         [Fact]
@@ -123,7 +124,7 @@ namespace Lantalix.Tests
             app.Get<SceneBatchDeleteFinishSignal2UI>().AddListener(() => finished++);
             var delete = app.Get<SceneBatchDeleteSignal2Cmd>();
             File.WriteAllText(DownloadFiles.LocalPath("Scene", "s1", "scene.dat"), "");
-            model.downloaded.AddRange(new[] { "s1", "s3" });
+            File.WriteAllText(DownloadFiles.LocalPath("Scene", "s3", "scene.dat"), "");
             delete.Dispatch(L("s1"), EScenePage.Download, null);
             Assert.False(SceneModel.IsDownloaded(S("s1")));
             Assert.True(app.RunUntil(() => app.Server.SceneCases.ContainsKey(user.id)));

@@ -30,7 +30,8 @@ namespace lantalix.strange.command
         {
             SceneModel model = SceneModel.Instance;
             model.deleting.AddRange(scenes);
-            foreach (TScene scene in scenes)
+            Retain();
+            DownloadFiles.Each(scenes, (scene, next) =>
             {
                 if (page == EScenePage.Collect)
                 {
@@ -41,20 +42,21 @@ namespace lantalix.strange.command
                             model.collected.Remove(scene.id);
                         }
                         finishSignal.Dispatch(scene.id, res.IsSuccess);
+                        next();
                     });
-                    continue;
+                    return;
                 }
                 if (page == EScenePage.Download)
                 {
                     DownloadFiles.Delete("Scene", scene.id);
-                    model.downloaded.Remove(scene.id);
                 }
                 else if (page == EScenePage.Saved)
                 {
                     model.saved.RemoveAll(s => s.scene_id == scene.id);
                 }
                 finishSignal.Dispatch(scene.id, page != EScenePage.All);
-            }
+                next();
+            }, Release);
         }
     }
 }

@@ -6,6 +6,7 @@ using strange.extensions.injector.api;
 
 namespace lantalix.strange.command
 {
+    // The scene's files, fetched last its data file, mark it downloaded.
     public class SceneDownloadFinishCmd : Command
     {
         [Inject]
@@ -19,12 +20,7 @@ namespace lantalix.strange.command
 
         public override void Execute()
         {
-            SceneModel model = SceneModel.Instance;
-            if (!model.downloaded.Contains(sceneId))
-            {
-                model.downloaded.Add(sceneId);
-            }
-            model.Sync(syncService);
+            SceneModel.Instance.Sync(syncService);
             finishSignal.Dispatch(sceneId);
         }
     }

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using com.fenmelix.dm;
 using com.fenmelix.network;
-using com.fenmelix.network.response;
 using com.fenmelix.UI;
 using Common.Log;
+using lantalix.strange.buy;
 using lantalix.strange.common;
 using lantalix.strange.home.scene;
 using lantalix.strange.model;
@@ -33,10 +33,9 @@ namespace lantalix.strange.command
                 Open();
                 return;
             }
-            needBuyService.Request<DataResponse<Dictionary<string, int>>>(new { scene_id = scene.id }, res =>
+            needBuyService.Request<BuyStateResponse>(new { scene_id = scene.id }, res =>
             {
-                int state;
-                if (res.IsSuccess && res.data != null && res.data.TryGetValue("state", out state) && state == 0)
+                if (res.IsSuccess && res.data != null && res.data.state == 0)
                 {
                     Open();
                     return;

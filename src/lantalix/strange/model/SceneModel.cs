@@ -8,15 +8,15 @@ using lantalix.strange.home.model;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the scene jobs keep: collected and downloaded case ids, the recent cases (newest
-    /// first), saved schemes, the opened case and the cases of a batch delete not finished yet.
+    /// What the scene jobs keep: collected case ids, the recent cases (newest first), saved
+    /// schemes, the opened case and the cases of a batch delete not finished yet; a case is
+    /// downloaded when its files are in the data folder.
     /// </summary>
     public class SceneModel
     {
         public static SceneModel Instance { get; private set; } = new SceneModel();
 
         public List<string> collected = new List<string>();
-        public List<string> downloaded = new List<string>();
         public List<TScene> recent = new List<TScene>();
         public List<SceneSaved> saved = new List<SceneSaved>();
         public List<TScene> deleting = new List<TScene>();
@@ -35,10 +35,10 @@ namespace lantalix.strange.model
             return File.Exists(DownloadFiles.LocalPath("Scene", scene.id, scene.file_path));
         }
 
-        // Sends the user's case list ("scene custom sync").
+        // Sends the user's case list, the downloaded cases ("scene custom sync").
         public void Sync(IService service)
         {
-            service.Request<ResponseBase>(new { sceneIds = downloaded }, null);
+            service.Request<ResponseBase>(new { sceneIds = BaseDataModel.Instance.Data.third_scene.FindAll(IsDownloaded).ConvertAll(s => s.id) }, null);
         }
 
         public static void Reset()
