@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using com.fenmelix.dm;
 using com.fenmelix.network;
 using lantalix.strange.common;
-using com.fenmelix.util;
 
 namespace lantalix.strange.home.stone
 {
@@ -17,22 +16,14 @@ namespace lantalix.strange.home.stone
         /// </summary>
         public static void Download(Http http, List<TProduct> products, Action<string> finished, Action done)
         {
-            int left = products.Count;
-            foreach (TProduct product in products)
+            DownloadFiles.Each(products, (product, next) => DownloadFiles.Fetch(http, "Product", product.id, new List<string> { product.file_path }, ok =>
             {
-                http.Download(AppConst.ServerUrl + "/files/" + product.file_path, bytes =>
+                if (ok)
                 {
-                    if (bytes != null)
-                    {
-                        FileUtil.SaveFile(DownloadFiles.LocalPath("Product", product.id, product.file_path), bytes);
-                        finished(product.id);
-                    }
-                    if (--left == 0)
-                    {
-                        done();
-                    }
-                });
-            }
+                    finished(product.id);
+                }
+                next();
+            }), done);
         }
     }
 }
