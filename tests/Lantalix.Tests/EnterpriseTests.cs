@@ -58,6 +58,9 @@ namespace Lantalix.Tests
             app.Get<EnterpriseProductDownloadSignal2Cmd>().Dispatch(E("e2"));
             Assert.True(app.RunUntil(() => got.Count == 3));
             Assert.Equal(new[] { "True ok", "p7" }, got.Skip(1));
+            app.Get<LogoutSignal2Cmd>().Dispatch();
+            Assert.True(app.RunUntil(() => UserModel.Instance.token == null));
+            Assert.False(EnterpriseModel.Instance.CanDownload(E("e2")));
         }
 
         [Fact]

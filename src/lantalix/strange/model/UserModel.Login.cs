@@ -36,6 +36,7 @@ namespace lantalix.strange.model
             inviteUrl = null;
             powers.Clear();
             StoneModel.Instance.Collected.Clear();
+            EnterpriseModel.Instance.Unlocked.Clear();
             lantalix.strange.scene3d.PaveModel.Instance.paveCollects.Clear();
             customStones.Clear();
             PlayerPrefs.DeleteKey(TokenKey);
