@@ -11,7 +11,6 @@ namespace Backend
         private readonly Random smsRandom = new Random();
         private readonly Dictionary<string, KeyValuePair<string, DateTime>> smsCodes = new Dictionary<string, KeyValuePair<string, DateTime>>();
         private readonly Dictionary<string, User> wxUsers = new Dictionary<string, User>();
-        // Per user id, the ids of the stone products and of the paves collected.
 
         /// <summary>
         /// The last code the SMS gateway sent to the mobile, read from the server log.
@@ -104,7 +103,7 @@ namespace Backend
             routes["/api/get-member-info"] = r =>
             {
                 User u = RequireUser(r);
-                bool member = Powers(u).Count > 0;
+                bool member = IsMember(u);
                 return Ok(new { level = member ? u.memberLevel : 0, expire = member ? u.memberExpiry.Value.ToString("yyyy-MM-dd HH:mm:ss") : "" });
             };
             routes["/api/user-power-check"] = r => Ok(Powers(RequireUser(r)));
@@ -185,7 +184,7 @@ namespace Backend
         // Powers come with paid membership only.
         private static List<string> Powers(User u)
         {
-            return u.memberLevel > 0 && u.memberExpiry > DateTime.Now ? new List<string> { "member" } : new List<string>();
+            return IsMember(u) ? new List<string> { "member" } : new List<string>();
         }
     }
 }

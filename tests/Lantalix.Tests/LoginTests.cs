@@ -129,7 +129,7 @@ namespace Lantalix.Tests
             app.Get<LoginInitSignal2Cmd>().Dispatch();
             Assert.True(app.RunUntil(() => initDone) && U.CheckPower(EPowerType.Register, ELoginMessage.Normal));
             Assert.Contains("p1", StoneModel.Instance.Collected);
-            Assert.False(U.CheckPower(EPowerType.Member, ELoginMessage.Normal));
+            Assert.False(U.CheckPower(EPowerType.Member, ELoginMessage.Normal) || GameObject.Find("TipsBox") == null);
             // As the purchase confirmation does once an order is paid.
             user.memberLevel = 1;
             user.memberExpiry = DateTime.Now.AddDays(30);

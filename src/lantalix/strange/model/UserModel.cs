@@ -44,7 +44,10 @@ namespace lantalix.strange.model
                 {
                     ViewManager.Instance.Open(new LoginViewUI());
                 }
-                UnityEngine.Debug.Log("power refused: " + type);
+                else
+                {
+                    TipsBox.CreateTip("暂无权限", 2);
+                }
             }
             return ok;
         }
