@@ -11,10 +11,6 @@ namespace com.fenmelix.UI
         public System.Action SourceFun { get; set; }
         public object Data { get; set; }
 
-        public BaseUI()
-        {
-        }
-
         public BaseUI(UIType viewType, UIPriority priority, object data = null)
         {
             ViewType = viewType;
