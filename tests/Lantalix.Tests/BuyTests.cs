@@ -3,6 +3,7 @@ using Backend;
 using com.fenmelix.UI;
 using lantalix.strange.buy;
 using lantalix.strange.common;
+using lantalix.strange.model;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -107,7 +108,7 @@ namespace Lantalix.Tests
                 app.Get<GetmInfoSignal2Cmd>().Dispatch();
                 Assert.True(app.RunUntil(() => info != null));
                 Assert.Equal(new[] { 0, 1 }, states);
-                Assert.Equal(1, info.data.level);
+                Assert.Equal(1, UserModel.Instance.member.level);
                 Assert.Equal(System.DateTime.Now.AddYears(1).ToString("yyyy-MM-dd"), info.data.expire);
             }
         }

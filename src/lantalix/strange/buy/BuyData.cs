@@ -1,16 +1,11 @@
 using com.fenmelix.network;
+using com.fenmelix.network.response;
+using lantalix.strange.login;
 
 namespace lantalix.strange.buy
 {
-    public class GetmInfoResponse : ResponseBase
+    public class GetmInfoResponse : DataResponse<UserMemberInfo>
     {
-        public MemberInfo data;
-
-        public class MemberInfo
-        {
-            public int level;
-            public string expire;
-        }
     }
 
     public class QueryCloudResponse : ResponseBase

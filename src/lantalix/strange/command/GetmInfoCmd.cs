@@ -23,7 +23,7 @@ namespace lantalix.strange.command
             {
                 if (res.IsSuccess && res.data != null)
                 {
-                    BuyModel.Instance.Member = res.data;
+                    UserModel.Instance.member = res.data;
                     getmInfoSignal.Dispatch(res);
                 }
                 else

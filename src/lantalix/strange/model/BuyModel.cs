@@ -3,7 +3,7 @@ using lantalix.strange.buy;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the server last said of the user's cloud space, membership and open order.
+    /// What the server last said of the user's cloud space and open order.
     /// </summary>
     public class BuyModel
     {
@@ -22,7 +22,6 @@ namespace lantalix.strange.model
         }
 
         public QueryCloudResponse.Data Cloud;
-        public GetmInfoResponse.MemberInfo Member;
         public BuyOrderResponse.OrderData Order;
 
         public static void Reset()
