@@ -116,6 +116,7 @@ namespace Lantalix.Tests
                 app.LoginAs("13800000001");
                 AppConst.MyYiDianTip = 0;
                 TArticle a = Publish(app, new TArticle { name = "A" });
+                ArticleModel.Reset();
                 Transform page = OpenShopPage(app);
                 Text count = page.Find("Main/Top/Text").GetComponent<Text>();
                 Assert.Equal("我的微秀店铺(1)", count.text);

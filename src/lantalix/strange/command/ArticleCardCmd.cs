@@ -8,7 +8,8 @@ using strange.extensions.injector.api;
 namespace lantalix.strange.command
 {
     /// <summary>
-    /// Gets the user's shop card; asked for the shop page, opens the page with it.
+    /// Gets the user's shop card; asked for the shop page, loads the user's articles and opens the
+    /// page with both.
     /// </summary>
     public class ArticleCardCmd : ArticleCmd
     {
@@ -36,6 +37,12 @@ namespace lantalix.strange.command
         [Inject]
         public ArticleListRefreshSignal listRefreshSignal { get; set; }
 
+        [Inject]
+        public ArticleListSignal2Cmd listSignal { get; set; }
+
+        [Inject]
+        public ArticleListSignal2UI listDoneSignal { get; set; }
+
         private MyYiDianView _view;
 
         public override void Execute()
@@ -44,7 +51,8 @@ namespace lantalix.strange.command
             {
                 if (requestData.type == ArticleCardRequestData.ShopPage)
                 {
-                    OpenShopPage(res);
+                    listDoneSignal.AddOnce(() => OpenShopPage(res));
+                    listSignal.Dispatch();
                 }
                 cardDoneSignal.Dispatch(res, requestData.type);
             });

@@ -1,6 +1,8 @@
+using System.Collections.Generic;
+using com.fenmelix.dm;
 using com.fenmelix.network;
+using com.fenmelix.network.response;
 using lantalix.strange.common;
-using lantalix.strange.home.article;
 using lantalix.strange.model;
 using strange.extensions.injector.api;
 
@@ -16,7 +18,7 @@ namespace lantalix.strange.command
 
         public override void Execute()
         {
-            Ask<ArticleListResponse>(articleListService, null, res =>
+            Ask<DataResponse<List<TArticle>>>(articleListService, null, res =>
             {
                 ArticleModel.Instance.Articles.Clear();
                 ArticleModel.Instance.Articles.AddRange(res.data);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using com.fenmelix.dm;
 using com.fenmelix.network;
+using com.fenmelix.network.response;
 using com.fenmelix.UI;
 using lantalix.strange.common;
 using lantalix.strange.home.article;
@@ -50,7 +51,7 @@ namespace lantalix.strange.command
             int total = article.files == null ? 0 : article.files.Count;
             if (_urls.Count == total)
             {
-                Ask<ArticleResponse>(publishService, new { id = article.id, name = article.name, logo = article.logo, files = _urls }, OnPublish);
+                Ask<DataResponse<TArticle>>(publishService, new { id = article.id, name = article.name, logo = article.logo, files = _urls }, OnPublish);
                 return;
             }
             string file = article.files[_urls.Count];
@@ -68,7 +69,7 @@ namespace lantalix.strange.command
             });
         }
 
-        private void OnPublish(ArticleResponse res)
+        private void OnPublish(DataResponse<TArticle> res)
         {
             article.id = res.data.id;
             article.view_id = res.data.view_id;

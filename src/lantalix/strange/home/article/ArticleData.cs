@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using com.fenmelix.dm;
 using com.fenmelix.network;
 
 namespace lantalix.strange.home.article
@@ -37,16 +35,6 @@ namespace lantalix.strange.home.article
             public string qr;
             public string hb;
         }
-    }
-
-    public class ArticleListResponse : ResponseBase
-    {
-        public List<TArticle> data;
-    }
-
-    public class ArticleResponse : ResponseBase
-    {
-        public TArticle data;
     }
 
     /// <summary>
