@@ -12,7 +12,6 @@ namespace strange.extensions.command.api
     {
         ICommandBinding To<T>();
         ICommandBinding InSequence();
-        ICommandBinding Once();
     }
 
     public interface ICommandBinder
@@ -27,15 +26,7 @@ namespace strange.extensions.command.impl
     {
         internal CommandRun run;
 
-        [Inject]
-        public IInjectionBinder injectionBinder { get; set; }
-
-        [Inject]
-        public ICommandBinder commandBinder { get; set; }
-
         public bool retain { get; private set; }
-
-        public bool cancelled { get; private set; }
 
         internal bool failed;
 
@@ -60,19 +51,12 @@ namespace strange.extensions.command.impl
             failed = true;
             run?.Stopped(this);
         }
-
-        public void Cancel()
-        {
-            cancelled = true;
-            run?.Stopped(this);
-        }
     }
 
     public partial class CommandBinding : ICommandBinding
     {
         internal readonly List<Type> commands = new List<Type>();
         internal bool sequence;
-        internal bool once;
 
         public ICommandBinding To<T>()
         {
@@ -83,12 +67,6 @@ namespace strange.extensions.command.impl
         public ICommandBinding InSequence()
         {
             sequence = true;
-            return this;
-        }
-
-        public ICommandBinding Once()
-        {
-            once = true;
             return this;
         }
     }
@@ -130,7 +108,7 @@ namespace strange.extensions.command.impl
                 {
                     continue;
                 }
-                if (c.failed || c.cancelled)
+                if (c.failed)
                 {
                     stopped = true;
                 }
@@ -174,16 +152,7 @@ namespace strange.extensions.command.impl
             BaseSignal signal = (BaseSignal)(object)injectionBinder.GetInstance<T>();
             CommandBinding binding = new CommandBinding();
             Type[] types = signal.GetTypes();
-            Action<object[]> react = null;
-            react = values =>
-            {
-                if (binding.once)
-                {
-                    signal.RemoveBaseListener(react);
-                }
-                new CommandRun(injectionBinder, binding, types, values).Continue();
-            };
-            signal.AddBaseListener(react);
+            signal.AddBaseListener(values => new CommandRun(injectionBinder, binding, types, values).Continue());
             return binding;
         }
     }

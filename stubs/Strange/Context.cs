@@ -13,9 +13,6 @@ namespace strange.extensions.context.api
 
     public interface IContext
     {
-        object contextView { get; set; }
-
-        void Launch();
     }
 }
 
@@ -39,9 +36,7 @@ namespace strange.extensions.context.impl
         public virtual void Start()
         {
             addCoreComponents();
-            instantiateCoreComponents();
             mapBindings();
-            postBindings();
             Launch();
         }
 
@@ -49,15 +44,7 @@ namespace strange.extensions.context.impl
         {
         }
 
-        protected virtual void instantiateCoreComponents()
-        {
-        }
-
         protected virtual void mapBindings()
-        {
-        }
-
-        protected virtual void postBindings()
         {
         }
 

@@ -9,7 +9,6 @@ namespace strange.extensions.injector.api
 {
     public enum InjectionBindingScope
     {
-        SINGLE_CONTEXT,
         CROSS_CONTEXT
     }
 
@@ -64,13 +63,8 @@ namespace strange.extensions.injector.api
     public interface IInjectionBinder
     {
         IInjectionBinding Bind<T>();
-        IInjectionBinding Bind(Type key);
         T GetInstance<T>();
         T GetInstance<T>(object name);
-        object GetInstance(Type key, object name);
-        IInjectionBinding GetBinding<T>(object name = null);
-        void Unbind<T>(object name = null);
-        object Inject(object target);
         void ScanForAnnotatedClasses(params string[] namespaces);
     }
 }
@@ -246,22 +240,6 @@ namespace strange.extensions.injector.impl
             }
             return b.Resolve();
         }
-
-        public IInjectionBinding GetBinding<T>(object name = null)
-        {
-            return Find(typeof(T), name);
-        }
-
-        public void Unbind<T>(object name = null)
-        {
-            Commit();
-            if (bindings.Remove((typeof(T), name), out InjectionBinding b) && crossContext.TryGetValue((typeof(T), name), out InjectionBinding shared) && shared == b)
-            {
-                crossContext.Remove((typeof(T), name));
-            }
-        }
-
-        public object Inject(object target) => Inject(target, null);
 
         // Fills the [Inject] members, taking unnamed ones of a payload type from the payload first,
         // then runs the [PostConstruct] methods.

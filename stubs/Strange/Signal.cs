@@ -13,8 +13,6 @@ namespace strange.extensions.signal.impl
 
         internal void AddBaseListener(Action<object[]> listener) => baseListeners.Add(listener);
 
-        internal void RemoveBaseListener(Action<object[]> listener) => baseListeners.Remove(listener);
-
         protected void DispatchToBase(object[] values)
         {
             foreach (Action<object[]> listener in baseListeners.ToArray())
@@ -49,12 +47,6 @@ namespace strange.extensions.signal.impl
         {
             listeners.Remove(callback);
             onceListeners.Remove(callback);
-        }
-
-        public void RemoveAllListeners()
-        {
-            listeners.Clear();
-            onceListeners.Clear();
         }
 
         protected void Send(Action<D> call, object[] values)

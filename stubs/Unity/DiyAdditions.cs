@@ -41,7 +41,6 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode
     {
-        Single,
         Additive
     }
 

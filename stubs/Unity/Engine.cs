@@ -6,35 +6,9 @@ using System.Reflection;
 
 namespace UnityEngine;
 
-public enum RuntimePlatform
-{
-    OSXEditor,
-    WindowsEditor,
-    IPhonePlayer,
-    Android,
-    LinuxPlayer
-}
-
 public static partial class Application
 {
     public static string persistentDataPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "PersistentData");
-
-    public static string temporaryCachePath { get; set; } = Path.GetTempPath();
-
-    public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
-
-    public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
-
-    public static string version { get; set; } = "1.0";
-
-    public static bool isMobilePlatform => platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer;
-
-    // No browser here: the url is recorded in StubLoop.OpenedUrls and logged.
-    public static void OpenURL(string url)
-    {
-        StubLoop.OpenedUrls.Add(url);
-        Debug.Log("OpenURL " + url);
-    }
 }
 
 public static partial class Screen
@@ -52,11 +26,7 @@ public static partial class PlayerPrefs
 {
     private static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-    public static int GetInt(string key, int defaultValue = 0) => values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
-    public static float GetFloat(string key, float defaultValue = 0f) => values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
     public static string GetString(string key, string defaultValue = "") => values.TryGetValue(key, out object v) && v is string s ? s : defaultValue;
-    public static void SetInt(string key, int value) => values[key] = value;
-    public static void SetFloat(string key, float value) => values[key] = value;
     public static void SetString(string key, string value) => values[key] = value;
     public static bool HasKey(string key) => values.ContainsKey(key);
     public static void DeleteKey(string key) => values.Remove(key);

@@ -8,10 +8,6 @@ public delegate void UnityAction();
 
 public delegate void UnityAction<T0>(T0 arg0);
 
-public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
-
-public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
-
 public abstract partial class UnityEventBase
 {
     private readonly List<Delegate> calls = new List<Delegate>();
@@ -20,16 +16,12 @@ public abstract partial class UnityEventBase
 
     protected void Add(Delegate call) => calls.Add(call);
 
-    protected void Remove(Delegate call) => calls.Remove(call);
-
     protected Delegate[] Calls() => calls.ToArray();
 }
 
 public partial class UnityEvent : UnityEventBase
 {
     public void AddListener(UnityAction call) => Add(call);
-
-    public void RemoveListener(UnityAction call) => Remove(call);
 
     public void Invoke()
     {
@@ -43,8 +35,6 @@ public partial class UnityEvent : UnityEventBase
 public partial class UnityEvent<T0> : UnityEventBase
 {
     public void AddListener(UnityAction<T0> call) => Add(call);
-
-    public void RemoveListener(UnityAction<T0> call) => Remove(call);
 
     public void Invoke(T0 arg0)
     {

@@ -3,12 +3,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
-using UnityEngine.EventSystems;
 using UnityEngine.Networking;
 
 namespace UnityEngine;
 
-// The host calls RunFrame in a loop; tests call Reset first, then RunUntil what they wait for.
+// The host calls RunFrame in a loop; tests call Reset first, then RunFrame until what they wait for.
 public static partial class StubLoop
 {
     internal const double FrameStep = 1.0 / 30.0;
@@ -27,9 +26,6 @@ public static partial class StubLoop
 
     // Message and type ("Log", "Warning", "Error", "Exception") of each Debug line.
     public static event Action<string, string> LogReceived;
-
-    // Every url given to Application.OpenURL.
-    public static readonly List<string> OpenedUrls = new List<string>();
 
     // Starts, Updates, Invokes, coroutines, tweens, LateUpdates, end-of-frame coroutines, then
     // the frame's Destroys. While web requests are out, a frame waits up to one step for them.
@@ -72,16 +68,7 @@ public static partial class StubLoop
         Array.ForEach(doomed, Object.DestroyImmediate);
     }
 
-    public static bool RunUntil(Func<bool> condition, int maxFrames = 3000)
-    {
-        for (int i = 0; i < maxFrames && !condition(); i++)
-        {
-            RunFrame();
-        }
-        return condition();
-    }
-
-    // Destroys every object, drops coroutines, invokes, tweens and opened urls, and sets the clock to 0.
+    // Destroys every object, drops coroutines, invokes and tweens, and sets the clock to 0.
     public static void Reset()
     {
         for (int round = 0; round < 5 && objects.Count > 0; round++)
@@ -92,12 +79,10 @@ public static partial class StubLoop
         coroutines.Clear();
         invokes.Clear();
         destroyQueue.Clear();
-        OpenedUrls.Clear();
         UnityWebRequest.ForgetInFlight();
         DOTween.Clear();
         Resources.Clear();
         RenderTexture.active = null;
-        EventSystem.current = null;
         Time.frameCount = 0;
         clock = 0;
     }
@@ -188,8 +173,6 @@ public static partial class StubLoop
 
 public static partial class Time
 {
-    public static float time => (float)StubLoop.clock;
-    public static float deltaTime => (float)StubLoop.FrameStep;
     public static int frameCount { get; internal set; }
 }
 
@@ -198,7 +181,6 @@ public static partial class Debug
     public static void Log(object message) => StubLoop.Write(message, "Log");
     public static void LogWarning(object message) => StubLoop.Write(message, "Warning");
     public static void LogError(object message) => StubLoop.Write(message, "Error");
-    public static void LogFormat(string format, params object[] args) => StubLoop.Write(string.Format(format, args), "Log");
 }
 
 public partial class YieldInstruction
@@ -234,22 +216,9 @@ public sealed partial class WaitForEndOfFrame : YieldInstruction
 {
 }
 
-// Yielding one waits, a frame at a time, while keepWaiting is true.
-public abstract partial class CustomYieldInstruction : IEnumerator
-{
-    public abstract bool keepWaiting { get; }
-    public object Current => null;
-    public bool MoveNext() => keepWaiting;
-
-    public void Reset()
-    {
-    }
-}
-
 public partial class AsyncOperation : YieldInstruction
 {
     public bool isDone => IsComplete();
-    public float progress => isDone ? 1f : 0f;
 
     internal virtual bool IsComplete() => true;
 }

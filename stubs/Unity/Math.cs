@@ -16,22 +16,11 @@ public partial struct Vector2
     }
 
     public static Vector2 zero => new Vector2(0f, 0f);
-    public static Vector2 one => new Vector2(1f, 1f);
-
-    public float magnitude => (float)Math.Sqrt(x * x + y * y);
-    public Vector2 normalized => magnitude > 1e-5f ? this / magnitude : zero;
-
-    public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
-    public static Vector2 Lerp(Vector2 a, Vector2 b, float t) => a + (b - a) * Mathf.Clamp01(t);
 
     public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
     public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
-    public static Vector2 operator -(Vector2 a) => new Vector2(-a.x, -a.y);
     public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
-    public static Vector2 operator *(float d, Vector2 a) => new Vector2(a.x * d, a.y * d);
     public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
-    public static bool operator ==(Vector2 a, Vector2 b) => (a - b).magnitude < 1e-5f;
-    public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
     public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
     public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
 
@@ -53,30 +42,20 @@ public partial struct Vector3
         this.z = z;
     }
 
-    public Vector3(float x, float y) : this(x, y, 0f)
-    {
-    }
-
     public static Vector3 zero => new Vector3(0f, 0f, 0f);
     public static Vector3 one => new Vector3(1f, 1f, 1f);
-    public static Vector3 up => new Vector3(0f, 1f, 0f);
-    public static Vector3 right => new Vector3(1f, 0f, 0f);
     public static Vector3 forward => new Vector3(0f, 0f, 1f);
 
     public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
     public Vector3 normalized => magnitude > 1e-5f ? this / magnitude : zero;
 
-    public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
     public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
     public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
     public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
-    public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * Mathf.Clamp01(t);
 
     public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-    public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
     public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
-    public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
     public static Vector3 operator /(Vector3 a, float d) => new Vector3(a.x / d, a.y / d, a.z / d);
     public static bool operator ==(Vector3 a, Vector3 b) => (a - b).magnitude < 1e-5f;
     public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
@@ -84,22 +63,6 @@ public partial struct Vector3
     public override bool Equals(object other) => other is Vector3 v && x == v.x && y == v.y && z == v.z;
     public override int GetHashCode() => HashCode.Combine(x, y, z);
     public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2}, {2:F2})", x, y, z);
-}
-
-public partial struct Vector4
-{
-    public float x;
-    public float y;
-    public float z;
-    public float w;
-
-    public Vector4(float x, float y, float z, float w)
-    {
-        this.x = x;
-        this.y = y;
-        this.z = z;
-        this.w = w;
-    }
 }
 
 // Euler angles are degrees, applied about z, then x, then y.
@@ -184,13 +147,7 @@ public partial struct Color
         this.a = a;
     }
 
-    public Color(float r, float g, float b) : this(r, g, b, 1f)
-    {
-    }
-
     public static Color white => new Color(1f, 1f, 1f, 1f);
-    public static Color black => new Color(0f, 0f, 0f, 1f);
-    public static Color clear => new Color(0f, 0f, 0f, 0f);
 }
 
 public partial struct Rect
@@ -212,8 +169,6 @@ public partial struct Rect
     public float yMin => y;
     public float xMax => x + width;
     public float yMax => y + height;
-    public Vector2 size => new Vector2(width, height);
-    public Vector2 center => new Vector2(x + width * 0.5f, y + height * 0.5f);
 }
 
 public partial struct Ray
@@ -257,22 +212,12 @@ public static partial class Mathf
     public const float Rad2Deg = 180f / PI;
 
     public static float Abs(float f) => Math.Abs(f);
-    public static int Abs(int i) => Math.Abs(i);
-    public static float Min(float a, float b) => Math.Min(a, b);
-    public static int Min(int a, int b) => Math.Min(a, b);
     public static float Max(float a, float b) => Math.Max(a, b);
-    public static int Max(int a, int b) => Math.Max(a, b);
     public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
-    public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
     public static float Clamp01(float value) => Clamp(value, 0f, 1f);
-    public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
     public static float Sqrt(float f) => (float)Math.Sqrt(f);
-    public static float Sin(float f) => (float)Math.Sin(f);
-    public static float Cos(float f) => (float)Math.Cos(f);
     public static float Atan2(float y, float x) => (float)Math.Atan2(y, x);
     public static float Sign(float f) => f >= 0f ? 1f : -1f;
     public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
-    public static int FloorToInt(float f) => (int)Math.Floor(f);
     public static int CeilToInt(float f) => (int)Math.Ceiling(f);
-    public static bool Approximately(float a, float b) => Math.Abs(a - b) <= 1e-6f * Math.Max(1f, Math.Max(Math.Abs(a), Math.Abs(b)));
 }

@@ -40,9 +40,6 @@ public partial class UnityWebRequest : IDisposable
 
     public DownloadHandler downloadHandler { get; set; }
 
-    // Seconds; 0 waits for ever.
-    public int timeout { get; set; }
-
     public long responseCode { get; private set; }
 
     public string error { get; private set; }
@@ -56,15 +53,6 @@ public partial class UnityWebRequest : IDisposable
     public bool isHttpError => result == Result.ProtocolError;
 
     public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() };
-
-    public static UnityWebRequest Post(string uri, string postData)
-    {
-        UnityWebRequest request = new UnityWebRequest(uri, "POST");
-        request.uploadHandler = new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData));
-        request.downloadHandler = new DownloadHandlerBuffer();
-        request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
-        return request;
-    }
 
     public void SetRequestHeader(string name, string value) => headers[name] = value;
 
@@ -82,10 +70,6 @@ public partial class UnityWebRequest : IDisposable
                 message.Content.Headers.Remove(h.Key);
                 message.Content.Headers.TryAddWithoutValidation(h.Key, h.Value);
             }
-        }
-        if (timeout > 0)
-        {
-            cancel.CancelAfter(TimeSpan.FromSeconds(timeout));
         }
         sending = client.SendAsync(message, cancel.Token);
         reading = sending.ContinueWith(t => t.Result.Content.ReadAsByteArrayAsync(cancel.Token), TaskContinuationOptions.OnlyOnRanToCompletion).Unwrap();

@@ -42,11 +42,6 @@ public partial class Object
 
     internal virtual void DestroyNow() => destroyed = true;
 
-    // Scenes are never unloaded in the stand-in, so every object already survives.
-    public static void DontDestroyOnLoad(Object target)
-    {
-    }
-
     public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null);
 
     public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent);
@@ -88,10 +83,6 @@ public sealed partial class GameObject : Object
     internal bool isAsset;
     internal bool liveActive;
     private bool selfActive = true;
-
-    public GameObject() : this("New Game Object")
-    {
-    }
 
     public GameObject(string name) : this(name, typeof(Transform), false) => liveActive = true;
 
@@ -209,12 +200,6 @@ public sealed partial class GameObject : Object
             }
         }
         return default(T);
-    }
-
-    public T GetComponentInChildren<T>(bool includeInactive = false)
-    {
-        T[] all = GetComponentsInChildren<T>(includeInactive);
-        return all.Length > 0 ? all[0] : default(T);
     }
 
     public T[] GetComponentsInChildren<T>(bool includeInactive = false)
@@ -401,7 +386,6 @@ public partial class Component : Object
     public GameObject gameObject => owner;
     public Transform transform => owner.transform;
     public override string name { get => owner.name; set => owner.name = value; }
-    public string tag { get => owner.tag; set => owner.tag = value; }
 
     public T GetComponent<T>() => owner.GetComponent<T>();
 

@@ -12,15 +12,12 @@ public enum TextureFormat
 {
     RGB24 = 3,
     RGBA32 = 4,
-    ARGB32 = 5,
     BGRA32 = 14
 }
 
 public enum FilterMode
 {
-    Point,
-    Bilinear,
-    Trilinear
+    Bilinear
 }
 
 public partial class Texture : Object
@@ -44,10 +41,7 @@ public partial class Texture2D : Texture
     {
         this.width = width;
         this.height = height;
-        format = textureFormat;
     }
-
-    public TextureFormat format { get; private set; }
 
     // The renderer draws nothing, so there are no pixels to read or upload.
     public void ReadPixels(Rect source, int destX, int destY)
@@ -81,12 +75,9 @@ public partial class RenderTexture : Texture
     {
         this.width = width;
         this.height = height;
-        this.depth = depth;
     }
 
     public static RenderTexture active { get; set; }
-
-    public int depth { get; private set; }
 
     // No GPU memory is held.
     public void Release()
@@ -96,15 +87,9 @@ public partial class RenderTexture : Texture
 
 public partial class Sprite : Object
 {
-    public Texture2D texture { get; private set; }
-
-    public Rect rect { get; private set; }
-
-    public Vector2 pivot { get; private set; }
-
     public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
     {
-        return new Sprite { texture = texture, rect = rect, pivot = pivot, name = texture == null ? "" : texture.name };
+        return new Sprite { name = texture == null ? "" : texture.name };
     }
 }
 
@@ -162,8 +147,6 @@ public partial class MeshFilter : Component
 
 public partial class Renderer : Component
 {
-    public bool enabled { get; set; } = true;
-
     public Material material { get; set; }
 }
 
@@ -181,9 +164,9 @@ public partial class Shader : Object
 
 public partial class Material : Object
 {
-    public Material(Shader shader) => this.shader = shader;
-
-    public Shader shader { get; set; }
+    public Material(Shader shader)
+    {
+    }
 
     public Color color { get; set; } = Color.white;
 
@@ -191,14 +174,6 @@ public partial class Material : Object
 
 public partial class Collider : Component
 {
-    public bool enabled { get; set; } = true;
-}
-
-public partial class BoxCollider : Collider
-{
-    public Vector3 center { get; set; }
-
-    public Vector3 size { get; set; } = Vector3.one;
 }
 
 public partial class MeshCollider : Collider
@@ -208,9 +183,6 @@ public partial class MeshCollider : Collider
 
 public partial class Canvas : Behaviour, INeedsRect
 {
-    public int sortingOrder { get; set; }
-
-    public bool overrideSorting { get; set; }
 }
 
 public partial class CanvasGroup : Behaviour
@@ -218,10 +190,6 @@ public partial class CanvasGroup : Behaviour
     private float alphaValue = 1f;
 
     public float alpha { get => alphaValue; set => alphaValue = Mathf.Clamp01(value); }
-
-    public bool interactable { get; set; } = true;
-
-    public bool blocksRaycasts { get; set; } = true;
 }
 
 // Encoded bytes of an all-black image of a given size.

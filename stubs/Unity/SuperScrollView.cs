@@ -16,8 +16,6 @@ public partial class GridViewLayoutParam
 public partial class LoopStaggeredGridViewItem : MonoBehaviour, INeedsRect
 {
     public RectTransform CachedRectTransform => transform as RectTransform;
-
-    public int ItemIndex { get; internal set; }
 }
 
 public partial class LoopStaggeredGridView : MonoBehaviour, INeedsRect
@@ -51,12 +49,7 @@ public partial class LoopStaggeredGridView : MonoBehaviour, INeedsRect
         shown.Clear();
         for (int i = 0; i < count && onGetItem != null; i++)
         {
-            LoopStaggeredGridViewItem item = onGetItem(this, i);
-            if (item != null)
-            {
-                item.ItemIndex = i;
-            }
-            shown.Add(item);
+            shown.Add(onGetItem(this, i));
         }
     }
 

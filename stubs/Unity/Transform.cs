@@ -54,8 +54,6 @@ public partial class Transform : Component
 
     public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
 
-    public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-
     public Vector3 forward => rotation * Vector3.forward;
 
     public Vector3 TransformPoint(Vector3 point)
@@ -91,8 +89,6 @@ public partial class Transform : Component
     }
 
     public Transform GetChild(int index) => children[index];
-
-    public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
 
     public void SetAsLastSibling()
     {
@@ -146,8 +142,6 @@ public partial class RectTransform : Transform
             anchoredPosition += d * 0.5f;
         }
     }
-
-    public Rect rect => new Rect(-size.x * 0.5f, -size.y * 0.5f, size.x, size.y);
 
     public void SetSizeWithCurrentAnchors(Axis axis, float value)
     {

@@ -2,27 +2,15 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace DG.Tweening;
 
 public delegate void TweenCallback();
 
-public enum Ease
-{
-    Unset,
-    Linear,
-    InQuad,
-    OutQuad,
-    InOutQuad
-}
-
 public partial class Tween
 {
     internal object target;
     internal float duration;
-    internal float delay;
-    internal Ease ease = Ease.OutQuad;
     internal TweenCallback onComplete;
     internal Action begin;
     internal Action<float> apply;
@@ -30,16 +18,7 @@ public partial class Tween
     private float elapsed;
     private bool begun;
 
-    public void Kill(bool complete = false)
-    {
-        if (!killed && complete)
-        {
-            Finish();
-        }
-        killed = true;
-    }
-
-    // Moves the tween on by dt; the start value is taken when its delay has passed.
+    // Moves the tween on by dt; the start value is taken on its first step.
     internal void Step(float dt)
     {
         elapsed += dt;
@@ -47,31 +26,19 @@ public partial class Tween
         {
             killed = true;
         }
-        else if (elapsed >= delay + duration)
+        else if (elapsed >= duration)
         {
             Finish();
         }
-        else if (elapsed >= delay)
+        else
         {
             Begin();
-            apply(Eased((elapsed - delay) / duration));
+            apply(Eased(elapsed / duration));
         }
     }
 
-    private float Eased(float t)
-    {
-        switch (ease)
-        {
-            case Ease.Linear:
-                return t;
-            case Ease.InQuad:
-                return t * t;
-            case Ease.InOutQuad:
-                return t < 0.5f ? 2f * t * t : 1f - 2f * (1f - t) * (1f - t);
-            default:
-                return 1f - (1f - t) * (1f - t);
-        }
-    }
+    // DOTween's default ease, OutQuad.
+    private static float Eased(float t) => 1f - (1f - t) * (1f - t);
 
     private void Begin()
     {
@@ -98,13 +65,6 @@ public partial class Tweener : Tween
 public static partial class DOTween
 {
     private static readonly List<Tween> tweens = new List<Tween>();
-
-    public static int Kill(object targetOrId, bool complete = false)
-    {
-        List<Tween> found = tweens.FindAll(t => !t.killed && Equals(t.target, targetOrId));
-        found.ForEach(t => t.Kill(complete));
-        return found.Count;
-    }
 
     internal static Tweener To<T>(object target, Func<T> getter, Action<T> setter, T endValue, float duration, Func<T, T, float, T> lerp)
     {
@@ -145,13 +105,8 @@ public static partial class TweenShortcuts
     private static float Lerp(float a, float b, float k) => a + (b - a) * k;
 
     public static Tweener DOAnchorPos(this RectTransform target, Vector2 endValue, float duration) => DOTween.To<Vector3>(target, () => target.anchoredPosition, v => target.anchoredPosition = v, endValue, duration, Lerp);
-    public static Tweener DOAnchorPosX(this RectTransform target, float endValue, float duration) => DOTween.To<float>(target, () => target.anchoredPosition.x, v => target.anchoredPosition = new Vector2(v, target.anchoredPosition.y), endValue, duration, Lerp);
     public static Tweener DOAnchorPosY(this RectTransform target, float endValue, float duration) => DOTween.To<float>(target, () => target.anchoredPosition.y, v => target.anchoredPosition = new Vector2(target.anchoredPosition.x, v), endValue, duration, Lerp);
     public static Tweener DOScale(this Transform target, Vector3 endValue, float duration) => DOTween.To<Vector3>(target, () => target.localScale, v => target.localScale = v, endValue, duration, Lerp);
-    public static Tweener DOScale(this Transform target, float endValue, float duration) => target.DOScale(new Vector3(endValue, endValue, endValue), duration);
-    public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration) => DOTween.To<Vector3>(target, () => target.localPosition, v => target.localPosition = v, endValue, duration, Lerp);
-    public static Tweener DOFade(this CanvasGroup target, float endValue, float duration) => DOTween.To<float>(target, () => target.alpha, v => target.alpha = v, endValue, duration, Lerp);
-    public static Tweener DOFade(this Graphic target, float endValue, float duration) => DOTween.To<float>(target, () => target.color.a, v => target.color = new Color(target.color.r, target.color.g, target.color.b, v), endValue, duration, Lerp);
 }
 
 public static partial class TweenSettings
@@ -159,18 +114,6 @@ public static partial class TweenSettings
     public static T OnComplete<T>(this T tween, TweenCallback action) where T : Tween
     {
         tween.onComplete = action;
-        return tween;
-    }
-
-    public static T SetEase<T>(this T tween, Ease ease) where T : Tween
-    {
-        tween.ease = ease;
-        return tween;
-    }
-
-    public static T SetDelay<T>(this T tween, float delay) where T : Tween
-    {
-        tween.delay = delay;
         return tween;
     }
 }

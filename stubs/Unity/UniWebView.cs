@@ -29,8 +29,6 @@ public partial class UniWebView : MonoBehaviour
 
     public void Show() => Visible = true;
 
-    public void Hide() => Visible = false;
-
     // The page sends "uniwebview://path?key=value".
     public void SimulateMessage(string rawUrl) => OnMessageReceived?.Invoke(this, new UniWebViewMessage(rawUrl));
 
@@ -54,7 +52,6 @@ public partial class UniWebViewMessage
 {
     public UniWebViewMessage(string rawMessage)
     {
-        RawMessage = rawMessage;
         Args = new Dictionary<string, string>();
         string rest = rawMessage ?? "";
         int scheme = rest.IndexOf("://", StringComparison.Ordinal);
@@ -75,8 +72,6 @@ public partial class UniWebViewMessage
             Args[key] = eq >= 0 ? Uri.UnescapeDataString(pair.Substring(eq + 1)) : "";
         }
     }
-
-    public string RawMessage { get; private set; }
 
     public string Path { get; private set; }
 

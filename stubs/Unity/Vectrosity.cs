@@ -14,8 +14,6 @@ public partial class VectorLine
 
     public List<Vector3> points3 { get; set; }
 
-    public Color color { get; set; } = Color.white;
-
     public RectTransform rectTransform { get; private set; }
 
     // The renderer stand-in draws no lines, so the camera and the automatic drawing have nothing to do.
