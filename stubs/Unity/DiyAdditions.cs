@@ -39,7 +39,6 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode
     {
-        Single,
         Additive
     }
 
