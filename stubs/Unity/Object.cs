@@ -341,7 +341,7 @@ public sealed partial class GameObject : Object
         }
     }
 
-    private static bool Serialized(Type t) => t.IsValueType || t == typeof(string) || t.IsArray || typeof(Object).IsAssignableFrom(t) || typeof(UnityEventBase).IsAssignableFrom(t) || (t.IsGenericType ? t.GetGenericTypeDefinition() == typeof(List<>) : t.IsSerializable);
+    private static bool Serialized(Type t) => t.IsValueType || t == typeof(string) || t.IsArray || typeof(Object).IsAssignableFrom(t) || typeof(UnityEventBase).IsAssignableFrom(t) || (t.IsGenericType ? t.GetGenericTypeDefinition() == typeof(List<>) : t.IsDefined(typeof(SerializableAttribute), false));
 
     private static object CopyValue(object value, Dictionary<Object, Object> map)
     {

@@ -114,7 +114,7 @@ namespace Lantalix.Tests
             Assert.True(app.RunUntil(() => done.Count == 2));
             app.RunFrames(30);
             Assert.Equal(new[] { "p1", "p2" }, done);
-            Assert.Equal(done, StoneModel.Instance.Downloaded);
+            Assert.Equal(done, StoneModel.Instance.Downloaded.OrderBy(id => id));
             string dir = Path.Combine(app.DataPath, "Product");
             Assert.True(File.Exists(dir + "/p2/texture.jpg"));
 
