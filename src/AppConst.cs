@@ -32,4 +32,7 @@ public static class AppConst
     public static bool NeedUpdate;
     public static string UpdateUrl;
     public static string UpdateDesc;
+
+    // Seconds between two heart beats while a session is held.
+    public const float HeartBeatSeconds = 30f;
 }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using Backend;
+using lantalix.strange.common;
 using lantalix.strange.main;
 using lantalix.strange.model;
 using strange.extensions.context.impl;
@@ -53,6 +54,10 @@ namespace Lantalix.Tests
             if (start)
             {
                 Root.AddComponent<MainContextView>();
+                // As on a device: the start's auto login has run (no kept token) before a test acts.
+                bool started = !serverUp;
+                Get<LoginResultSignal2UI>().AddOnce((ok, msg) => started = true);
+                RunUntil(() => started);
             }
         }
 

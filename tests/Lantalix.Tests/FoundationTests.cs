@@ -68,6 +68,26 @@ namespace Lantalix.Tests
         }
 
         [Fact]
+        public void StartLogsInWithTheKeptTokenOpensHomeAndBeatsTheHeartAndKeepsTheTokenOffline()
+        {
+            using (AppHarness app = new AppHarness(start: false))
+            {
+                string token = app.Server.IssueToken(app.Server.CreateUser("13800000001"));
+                PlayerPrefs.SetString(UserModel.TokenKey, token);
+                app.Root.AddComponent<lantalix.strange.main.MainContextView>();
+                Assert.True(app.RunUntil(() => app.Server.LogLines.ToArray().Any(l => l.Contains("/api/heart-beat"))));
+                Assert.True(UIManager.Instance.ContainsKey(UIType.HomePageView).activeSelf && UIManager.Instance.ContainsKey(UIType.LoginView) == null);
+
+                app.Server.Stop();
+                bool? ok = null;
+                app.Get<LoginResultSignal2UI>().AddOnce((o, msg) => ok = o);
+                app.Get<AutoLoginSignal4Cmd>().Dispatch();
+                Assert.True(app.RunUntil(() => ok == false) && !UserModel.Instance.IsLogin && UIManager.Instance.ContainsKey(UIType.LoginView) != null);
+                Assert.Equal(token, PlayerPrefs.GetString(UserModel.TokenKey));
+            }
+        }
+
+        [Fact]
         public void ViewManagerOpensAndClosesByPriority()
         {
             using (AppHarness app = new AppHarness(start: false))

@@ -1,3 +1,4 @@
+using Common.Log;
 using com.fenmelix.network;
 using com.fenmelix.UI;
 using lantalix.strange.login;
@@ -20,6 +21,7 @@ namespace lantalix.strange.command
             string kept = PlayerPrefs.GetString(UserModel.TokenKey, "");
             if (string.IsNullOrEmpty(kept))
             {
+                Log.Info("auto login: no kept token, login screen");
                 loginResultSignal.Dispatch(false, "no session");
                 ViewManager.Instance.Open(new LoginViewUI());
                 return;
@@ -33,7 +35,16 @@ namespace lantalix.strange.command
         {
             if (!OnLogin(res))
             {
-                UserModel.Instance.ClearSession();
+                Log.Info("auto login failed: " + res.msg + ", login screen");
+                // Without the server the kept token may still be good: only a refused one is dropped.
+                if (res.code == ResponseBase.NetworkError)
+                {
+                    UserModel.Instance.token = null;
+                }
+                else
+                {
+                    UserModel.Instance.ClearSession();
+                }
                 ViewManager.Instance.Open(new LoginViewUI());
             }
         }

@@ -743,6 +743,16 @@ namespace lantalix.strange.main {
             injectionBinder.Bind<ShowSceneGuideSignal2UI>().ToSingleton();
             // 隐藏方案页引导
             injectionBinder.Bind<HideSceneGuideSignal2UI>().ToSingleton();
+            // 自动登录、进入首页、心跳
+            injectionBinder.Bind<SessionStart>().ToSingleton();
+        }
+
+        /// <summary>
+        /// Sets the session going before the start signal loads the catalogue.
+        /// </summary>
+        public override void Launch() {
+            injectionBinder.GetInstance<SessionStart>();
+            base.Launch();
         }
     }
 }
