@@ -82,8 +82,8 @@ namespace Backend
             };
             routes["/api/check-scene-need-buy"] = r =>
             {
-                User u = RequireUser(r);
-                return Ok(new Dictionary<string, int> { { "state", NeedBuy(u, FindScene(Str(r, "scene_id"))) ? 1 : 0 } });
+                JsonData scene = FindScene(Str(r, "scene_id"));
+                return Ok(new Dictionary<string, int> { { "state", !(bool)scene["is_free"] && NeedBuy(RequireUser(r), scene) ? 1 : 0 } });
             };
             routes["/api/get-m-info"] = r =>
             {

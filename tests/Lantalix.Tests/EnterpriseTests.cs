@@ -42,6 +42,8 @@ namespace Lantalix.Tests
             List<string> got = new List<string>();
             app.Get<EnterpriseUnlockSignal2UI>().AddListener((ok, msg) => got.Add(ok + " " + msg));
             app.Get<EnterpriseDownloadFinishSignal2UI>().AddListener(got.Add);
+            app.Get<StoneBatchDownSignal2Cmd>().Dispatch(new List<TProduct> { P("p7") });
+            Assert.Same(E("e2"), Shown(UIType.DownloadEnterpriseUnlockView));
             app.Get<EnterpriseProductDownloadSignal2Cmd>().Dispatch(E("e2"));
             Assert.Same(E("e2"), Shown(UIType.DownloadEnterpriseUnlockView));
 
@@ -70,6 +72,10 @@ namespace Lantalix.Tests
             List<string> got = new List<string>();
             app.Get<EnterpriseDownloadFinishSignal2UI>().AddListener(got.Add);
             app.Get<EnterpriseDownloadAllFinishSignal2UI>().AddListener(e => got.Add("all " + e));
+            app.Server.Stop();
+            app.Get<EnterpriseProductDownloadSignal2Cmd>().Dispatch(E("e1"));
+            Assert.True(app.RunUntil(() => EnterpriseModel.Instance.DownloadPending.Count == 0));
+            app.Server.Start();
             app.Get<EnterpriseProductDownloadSignal2Cmd>().Dispatch(E("e1"));
             Assert.True(app.RunUntil(() => got.Contains("all e1")));
             app.Get<EnterpriseBatchDownSignal2Cmd>().Dispatch(new List<TProduct> { P("p5") });

@@ -20,7 +20,7 @@ namespace Lantalix.Tests
         private readonly AppHarness app = new AppHarness();
         private readonly PaveModel m = PaveModel.Instance;
 
-        // Case s1 opened on a floor (selected) and a wall; a camera; the pictures of p1 and p2.
+        // Case s1 opened on a floor (selected) and a wall; a camera; the pictures of p1, p2 and p3.
         public PaveTests()
         {
             app.RunUntil(() => BaseDataModel.Instance.Data.third_scene.Count > 0);
@@ -29,6 +29,7 @@ namespace Lantalix.Tests
             new GameObject("cam") { tag = "MainCamera" }.AddComponent<Camera>();
             FileUtil.SaveFile(Path.Combine(app.DataPath, "Product/p1/texture.jpg"), new Texture2D(480, 240).EncodeToJPG());
             FileUtil.SaveFile(Path.Combine(app.DataPath, "Product/p2/texture.jpg"), new Texture2D(240, 120).EncodeToJPG());
+            FileUtil.SaveFile(Path.Combine(app.DataPath, "Product/p3/texture.jpg"), new Texture2D(240, 120).EncodeToJPG());
         }
 
         public void Dispose()

@@ -4,10 +4,10 @@ using System.IO;
 using com.fenmelix.dm;
 using com.fenmelix.network;
 using lantalix.strange.common;
+using lantalix.strange.home.stone;
 using lantalix.strange.model;
 using strange.extensions.command.impl;
 using strange.extensions.injector.api;
-using strange.extensions.signal.impl;
 
 namespace lantalix.strange.command
 {
@@ -53,11 +53,16 @@ namespace lantalix.strange.command
                 progress();
                 return;
             }
+            if (scene == null)
+            {
+                ProductFiles.Download(http, new List<TProduct> { product }, stoneFinishSignal.Dispatch, progress);
+                return;
+            }
             DownloadFiles.Fetch(http, folder, id, files, ok =>
             {
                 if (ok)
                 {
-                    (scene != null ? (Signal<string>)sceneFinishSignal : stoneFinishSignal).Dispatch(id);
+                    sceneFinishSignal.Dispatch(id);
                 }
                 progress();
             });

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using com.fenmelix.dm;
 using com.fenmelix.network;
-using com.fenmelix.UI;
 using lantalix.strange.common;
 using lantalix.strange.home.stone;
 using lantalix.strange.model;
@@ -12,8 +11,7 @@ namespace lantalix.strange.command
 {
     /// <summary>
     /// Downloads enterprise products not downloaded yet, each one fetched reported to
-    /// EnterpriseDownloadFinishCmd; a product of a locked enterprise stops the download and shows
-    /// the unlock prompt.
+    /// EnterpriseDownloadFinishCmd; those not fetched when the run ends leave the pending set.
     /// </summary>
     public abstract class EnterpriseDownloadCmd : Command
     {
@@ -26,18 +24,16 @@ namespace lantalix.strange.command
         protected void Download(List<TProduct> products)
         {
             EnterpriseModel model = EnterpriseModel.Instance;
-            TProduct locked = products.Find(p => !model.CanDownload(EnterpriseModel.Find(p.enterprise_id)));
-            if (locked != null)
-            {
-                ViewManager.Instance.Open(new DownloadEnterpriseUnlockViewUI(EnterpriseModel.Find(locked.enterprise_id)));
-                return;
-            }
             List<TProduct> todo = products.FindAll(p => !StoneModel.Instance.Downloaded.Contains(p.id));
             if (todo.Count > 0)
             {
                 todo.ForEach(p => model.DownloadPending.Add(p.id));
                 Retain();
-                ProductFiles.Download(http, todo, downloadFinishSignal.Dispatch, Release);
+                ProductFiles.Download(http, todo, downloadFinishSignal.Dispatch, () =>
+                {
+                    todo.ForEach(p => model.DownloadPending.Remove(p.id));
+                    Release();
+                });
             }
         }
     }

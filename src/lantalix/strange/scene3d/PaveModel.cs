@@ -107,7 +107,7 @@ namespace lantalix.strange.scene3d
         public bool Pave(string id, List<string> productIds)
         {
             List<SceneProduct> parts = productIds.Select(Product).ToList();
-            if (selected == null || parts.Count == 0 || parts.Contains(null))
+            if (selected == null || parts.Count == 0 || !Downloaded(productIds))
             {
                 return false;
             }
@@ -120,11 +120,12 @@ namespace lantalix.strange.scene3d
         {
             ApplyBoard b = Board(para.boardId);
             TPave pave = Data.third_pave.Find(p => p.id == para.id);
-            if (b == null || pave == null)
+            List<string> lumps = Data.third_pave_lump_product.Where(l => l.pave_id == para.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList();
+            if (b == null || pave == null || !Downloaded(lumps))
             {
                 return false;
             }
-            Fill(b, pave.id, Data.third_pave_lump_product.Where(l => l.pave_id == pave.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList(), pave.width, pave.height);
+            Fill(b, pave.id, lumps, pave.width, pave.height);
             return true;
         }
 
@@ -134,13 +135,14 @@ namespace lantalix.strange.scene3d
         {
             ApplyBoard b = Board(para.boardId);
             TWaveGuide line = Data.third_waveguide_line.Find(w => w.id == para.id);
-            if (b == null || line == null)
+            List<string> lumps = Data.third_waveguide_lump_product.Where(l => l.waveguide_id == para.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList();
+            if (b == null || line == null || !Downloaded(lumps))
             {
                 return false;
             }
             b.lineId = line.id;
             b.lineWidth = line.width;
-            b.lineLumps = Data.third_waveguide_lump_product.Where(l => l.waveguide_id == line.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList();
+            b.lineLumps = lumps;
             b.linePieces = 0;
             for (int i = 0; i < b.lineLumps.Count; i++)
             {
@@ -150,6 +152,12 @@ namespace lantalix.strange.scene3d
             }
             Fill(b, b.productId, b.lumps, b.unitWidth, b.unitHeight);
             return true;
+        }
+
+        // Every product known and its file in the data folder.
+        private bool Downloaded(List<string> ids)
+        {
+            return ids.Select(Product).All(p => p != null && File.Exists(p.file_path));
         }
 
         private static void Fill(ApplyBoard b, string id, List<string> lumps, float unitWidth, float unitHeight)

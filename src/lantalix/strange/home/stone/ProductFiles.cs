@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using com.fenmelix.dm;
 using com.fenmelix.network;
+using com.fenmelix.UI;
 using lantalix.strange.common;
+using lantalix.strange.model;
 
 namespace lantalix.strange.home.stone
 {
@@ -12,10 +14,18 @@ namespace lantalix.strange.home.stone
     public static class ProductFiles
     {
         /// <summary>
-        /// finished gets the id of each product fetched; done comes after the last answer.
+        /// finished gets the id of each product fetched; done comes after the last answer. A product
+        /// of a locked enterprise fetches none and shows the unlock prompt.
         /// </summary>
         public static void Download(Http http, List<TProduct> products, Action<string> finished, Action done)
         {
+            TProduct locked = products.Find(p => !string.IsNullOrEmpty(p.enterprise_id) && !EnterpriseModel.Instance.CanDownload(EnterpriseModel.Find(p.enterprise_id)));
+            if (locked != null)
+            {
+                ViewManager.Instance.Open(new DownloadEnterpriseUnlockViewUI(EnterpriseModel.Find(locked.enterprise_id)));
+                done();
+                return;
+            }
             DownloadFiles.Each(products, (product, next) => DownloadFiles.Fetch(http, "Product", product.id, new List<string> { product.file_path }, ok =>
             {
                 if (ok)
