@@ -68,6 +68,21 @@ namespace Lantalix.Tests
         }
 
         [Fact]
+        public void AnEditedArticlePublishedAgainUploadsOnlyItsNewFile()
+        {
+            using (AppHarness app = new AppHarness())
+            {
+                int user = app.LoginAs("13800000001").id;
+                TArticle a = Publish(app, new TArticle { name = "A", files = NewFiles(app, 300) });
+                a.files.Add(NewFiles(app, 700)[0]);
+                Publish(app, a);
+                Assert.Equal("a1", a.id);
+                Assert.Equal(a.files, app.Server.Articles[user].Single().files);
+                Assert.Equal(1000, app.Server.CloudUsed(user));
+            }
+        }
+
+        [Fact]
         public void ListEditsPreviewAndDeleteFollowTheServer()
         {
             using (AppHarness app = new AppHarness())

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.fenmelix.dm;
@@ -146,6 +147,27 @@ namespace Lantalix.Tests
                 Assert.Equal(MainMenuType.Scene, home);
                 Assert.False(SceneManager.GetSceneByName("Diy").isLoaded);
                 Assert.Null(UIManager.Instance.ContainsKey(UIType.DrawHouseView));
+            }
+        }
+
+        [Fact]
+        public void SavedDesignsAreListedAndEditedAfterARestart()
+        {
+            using (AppHarness app = Diy())
+            {
+                Triangle();
+                app.Get<DiyCaseSaveSignal2Cmd>().Dispatch("Two rooms");
+                Assert.True(app.RunUntil(() => DiyModel.Instance.Designs.Count == 1));
+                app.Get<DiyCaseSaveSignal2Cmd>().Dispatch("Studio");
+                Assert.True(app.RunUntil(() => DiyModel.Instance.Designs.Count == 2));
+
+                DiyModel.Reset();
+                app.Get<DiyOpenSignal2Cmd>().Dispatch();
+                app.Get<DesignOpenSignal2Cmd>().Dispatch(DesignsOperate.List, null);
+                List<THouseDesign> list = (List<THouseDesign>)UIManager.Instance.ContainsKey(UIType.HouseDesignsView).GetComponent<BaseView>().UI.Data;
+                Assert.Equal(new[] { "Two rooms", "Studio" }, list.Select(d => d.name));
+                app.Get<DesignOpenSignal2Cmd>().Dispatch(DesignsOperate.Edit, list[1]);
+                Assert.True(HouseMgr.Instance.mRooms.Single().mClosed);
             }
         }
     }

@@ -13,8 +13,8 @@ using strange.extensions.injector.api;
 namespace lantalix.strange.command
 {
     /// <summary>
-    /// Uploads the article's content files one at a time, then publishes it with their urls; the
-    /// server gives a new article its id and view id.
+    /// Uploads the article's local content files one at a time (those already on the server keep
+    /// their urls), then publishes it with the urls; the server gives a new article its id and view id.
     /// </summary>
     public class ArticlePublishCmd : ArticleCmd
     {
@@ -55,6 +55,12 @@ namespace lantalix.strange.command
                 return;
             }
             string file = article.files[_urls.Count];
+            if (file.StartsWith("http"))
+            {
+                _urls.Add(file);
+                UploadNext();
+                return;
+            }
             fileUploadService.Request<ArticleUrlResponse>(new { name = Path.GetFileName(file), content = Convert.ToBase64String(File.ReadAllBytes(file)) }, res =>
             {
                 if (!res.IsSuccess)

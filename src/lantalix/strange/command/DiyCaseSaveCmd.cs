@@ -40,6 +40,7 @@ namespace lantalix.strange.command
                 {
                     DiyModel.Instance.Designs.Add(design);
                 }
+                DiyModel.Instance.Save();
                 Release();
             }));
         }
