@@ -77,13 +77,13 @@ namespace Backend
             {
                 User u = RequireUser(r);
                 string files = Url + "/files/shop/";
-                return Ok(new Dictionary<string, string> { { "nickname", u.nickname }, { "head", u.head ?? files + u.id + "/head.jpg" }, { "qr", files + u.id + "/qr.png" }, { "bg", files + "share_bg.jpg" } });
+                return Ok(new Dictionary<string, string> { { "nickname", u.nickname }, { "head", u.head ?? files + u.id + "/head-" + u.id + ".jpg" }, { "qr", files + u.id + "/qr-" + u.id + ".png" }, { "bg", files + "share_bg.jpg" } });
             };
             routes["/api/article-shop-url"] = r =>
             {
                 User u = RequireUser(r);
                 string files = Url + "/files/shop/" + u.id;
-                return Ok(new Dictionary<string, string> { { "url", Url + "/web/shop?id=" + u.id }, { "qr", files + "/qr.png" }, { "hb", files + "/hb.jpg" } });
+                return Ok(new Dictionary<string, string> { { "url", Url + "/web/shop?id=" + u.id }, { "qr", files + "/qr-" + u.id + ".png" }, { "hb", files + "/hb-" + u.id + ".jpg" } });
             };
         }
 

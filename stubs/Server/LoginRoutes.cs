@@ -176,9 +176,9 @@ namespace Backend
             return Ok(Info(u, IssueToken(u)));
         }
 
-        private static object Info(User u, string token)
+        private object Info(User u, string token)
         {
-            return new { token = token, id = u.id, mobile = u.mobile, nickname = u.nickname, head = u.head, company = u.company, hasPassword = u.password != null };
+            return new { token = token, id = u.id, mobile = u.mobile, nickname = u.nickname, head = u.head, company = u.company, hasPassword = u.password != null, sceneCollects = Of(SceneCollections, u.id) };
         }
 
         // Powers come with paid membership only.

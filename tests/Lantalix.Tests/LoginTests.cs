@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Backend;
+using com.fenmelix.dm;
 using com.fenmelix.UI;
 using lantalix.strange.common;
 using lantalix.strange.home;
@@ -107,6 +108,31 @@ namespace Lantalix.Tests
             string token = app.Server.IssueToken(app.Server.CreateUser(M));
             PlayerPrefs.SetString(UserModel.TokenKey, token);
             Assert.True(Auto() && app.RunUntil(() => initDone) && U.token == token);
+        }
+
+        [Fact]
+        public void AUsersDataIsGoneForTheNextUserAndComesBackAtItsLogin()
+        {
+            string a = "13900000003";
+            Func<string, bool> login = m => { string code = Code(m); return Login(() => app.Get<SmsLoginSignal2Cmd>().Dispatch(new SmsLoginRequestData { mobile = m, code = code })) && app.RunUntil(() => initDone); };
+            Assert.True(login(a));
+            app.Get<SceneCollectionSignal2Cmd>().Dispatch(new SceneCollectionRequestData { sceneId = "s3", state = 1 });
+            string picture = System.IO.Path.Combine(app.DataPath, "a.png");
+            System.IO.File.WriteAllBytes(picture, new Texture2D(4, 4).EncodeToPNG());
+            app.Get<CustomizeStoneAddSignal2Cmd>().Dispatch(new List<TCustomizeProduct> { new TCustomizeProduct { id = "a1", file_path = picture } });
+            Assert.True(app.RunUntil(() => SceneModel.Instance.collected.Contains("s3")));
+            MineModel.Instance.contacts.Add(new lantalix.strange.home.mine.Contact());
+            ArticleModel.Instance.Articles.Add(new TArticle());
+            lantalix.strange.scene3d.PaveModel.Instance.waveCollects.Add("w1");
+
+            Assert.True(Sms(Code(M)) && app.RunUntil(() => initDone));
+            Assert.Empty(SceneModel.Instance.collected);
+            Assert.Empty(CustomModel.Instance.stones);
+            Assert.True(MineModel.Instance.contacts.Count + ArticleModel.Instance.Articles.Count + lantalix.strange.scene3d.PaveModel.Instance.waveCollects.Count == 0);
+
+            Assert.True(login(a));
+            Assert.Equal(new[] { "s3" }, SceneModel.Instance.collected);
+            Assert.Equal("a1", Assert.Single(CustomModel.Instance.stones).id);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.fenmelix.dm;
 using com.fenmelix.network;
 using com.fenmelix.network.response;
 using lantalix.strange.common;
@@ -12,8 +11,8 @@ using strange.extensions.injector.api;
 namespace lantalix.strange.command
 {
     /// <summary>
-    /// After login, one after another: the user's data, member info and lists (a list the server
-    /// can't give stays empty).
+    /// After login, one after another: the user's data with the collected scenes, member info and
+    /// lists (a list the server can't give stays empty); the cloud's custom stones are fetched.
     /// </summary>
     public class InitUserDataCmd : Command
     {
@@ -29,8 +28,8 @@ namespace lantalix.strange.command
         [Inject("pave collect list")]
         public IService paveCollectListService { get; set; }
 
-        [Inject("custom stone list")]
-        public IService customStoneListService { get; set; }
+        [Inject]
+        public CustomizeStoneDownloadSignal2Cmd customStoneDownloadSignal { get; set; }
 
         [Inject]
         public LoginInitFinishSignal2UI loginInitFinishSignal { get; set; }
@@ -51,6 +50,7 @@ namespace lantalix.strange.command
                 return;
             }
             model.info = res.data;
+            SceneModel.Instance.collected = res.data.sceneCollects ?? new List<string>();
             memberInfoService.Request<DataResponse<UserMemberInfo>>(null, member =>
             {
                 model.member = member.data;
@@ -60,16 +60,14 @@ namespace lantalix.strange.command
 
         private void OnStones(DataResponse<List<string>> res)
         {
+            StoneModel.Instance.Collected.Clear();
             StoneModel.Instance.Collected.UnionWith(res.data ?? new List<string>());
             paveCollectListService.Request<DataResponse<List<string>>>(null, paves =>
             {
                 PaveModel.Instance.paveCollects = paves.data ?? new List<string>();
-                customStoneListService.Request<DataResponse<List<TCustomizeProduct>>>(null, customs =>
-                {
-                    model.customStones = customs.data ?? new List<TCustomizeProduct>();
-                    loginInitFinishSignal.Dispatch();
-                    Release();
-                });
+                customStoneDownloadSignal.Dispatch();
+                loginInitFinishSignal.Dispatch();
+                Release();
             });
         }
     }

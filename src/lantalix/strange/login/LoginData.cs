@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using com.fenmelix.network;
 
 namespace lantalix.strange.login
@@ -41,6 +42,8 @@ namespace lantalix.strange.login
         public string head;
         public string company;
         public bool hasPassword;
+        // The collected scene ids.
+        public List<string> sceneCollects;
     }
 
     public class UserMemberInfo

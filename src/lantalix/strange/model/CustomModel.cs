@@ -8,7 +8,8 @@ using LitJson;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// The user's custom stones on this device: their pictures and list in the data folder.
+    /// The user's custom stones on this device: their pictures and list in the user's folder of the
+    /// data folder.
     /// </summary>
     public class CustomModel
     {
@@ -28,7 +29,7 @@ namespace lantalix.strange.model
 
         public static string Folder
         {
-            get { return Util.GetDirectory("Custom", null); }
+            get { return Util.GetDirectory("Custom", UserModel.Instance.info == null ? null : UserModel.Instance.info.id); }
         }
 
         public List<TCustomizeProduct> stones;

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
-using com.fenmelix.dm;
 using lantalix.strange.login;
 using UnityEngine;
 
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What login fills; the token is kept in PlayerPrefs for auto login.
+    /// What login fills; the token is kept in PlayerPrefs for auto login. A session ends with the
+    /// user's data in every model.
     /// </summary>
     public partial class UserModel
     {
@@ -16,7 +16,6 @@ namespace lantalix.strange.model
         public UserMemberInfo member;
         public List<string> powers = new List<string>();
         public string inviteUrl;
-        public List<TCustomizeProduct> customStones = new List<TCustomizeProduct>();
 
         public void SetSession(LoginResponse.LoginData data)
         {
@@ -37,8 +36,16 @@ namespace lantalix.strange.model
             powers.Clear();
             StoneModel.Instance.Collected.Clear();
             EnterpriseModel.Instance.Unlocked.Clear();
-            lantalix.strange.scene3d.PaveModel.Instance.paveCollects.Clear();
-            customStones.Clear();
+            lantalix.strange.scene3d.PaveModel pave = lantalix.strange.scene3d.PaveModel.Instance;
+            pave.paveCollects.Clear();
+            pave.waveCollects.Clear();
+            pave.cases.Clear();
+            SceneModel.Instance.collected.Clear();
+            SceneModel.Instance.recent.Clear();
+            SceneModel.Instance.saved.Clear();
+            MineModel.Reset();
+            ArticleModel.Reset();
+            CustomModel.Reset();
             PlayerPrefs.DeleteKey(TokenKey);
             PlayerPrefs.Save();
         }
