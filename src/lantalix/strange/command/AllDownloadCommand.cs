@@ -47,7 +47,7 @@ namespace lantalix.strange.command
             TScene scene = BaseDataModel.Instance.Data.third_scene.Find(s => s.id == id);
             TProduct product = BaseDataModel.Instance.Data.product.Find(p => p.id == id);
             string folder = scene != null ? "Scene" : "Product";
-            List<string> files = scene != null ? DownloadFiles.Files(scene) : product != null ? new List<string> { product.logo, product.file_path } : null;
+            List<string> files = scene != null ? DownloadFiles.Files(scene) : product != null ? new List<string> { product.file_path } : null;
             if (files == null || File.Exists(DownloadFiles.LocalPath(folder, id, files[files.Count - 1])))
             {
                 progress();
