@@ -118,13 +118,14 @@ namespace Lantalix.Tests
         {
             using (AppHarness app = new AppHarness())
             {
-                app.LoginAs("13800000001");
                 List<int> need = new List<int>();
                 string done = null;
                 app.Get<CheckSceneNeedBuySignal2UI>().AddListener(need.Add);
                 app.Get<SureBuyDoneSignal2UI>().AddListener(no => done = no);
+                // Free s1, asked by a guest.
                 app.Get<CheckSceneNeedBuySignal2Cmd>().Dispatch("s1");
                 Assert.True(app.RunUntil(() => need.Count == 1));
+                app.LoginAs("13800000001");
                 app.Get<CheckSceneNeedBuySignal2Cmd>().Dispatch("s2");
                 Assert.True(app.RunUntil(() => need.Count == 2));
 
