@@ -74,7 +74,7 @@ namespace Backend
             {
                 User u = RequireUser(r);
                 JsonData scene = FindScene(Str(r, "scene_id"));
-                if (!NeedBuy(u, scene))
+                if (!NeedBuy(r, scene))
                 {
                     return Fail(1, "scene is free or already bought");
                 }
@@ -83,7 +83,7 @@ namespace Backend
             routes["/api/check-scene-need-buy"] = r =>
             {
                 JsonData scene = FindScene(Str(r, "scene_id"));
-                return Ok(new Dictionary<string, int> { { "state", !(bool)scene["is_free"] && NeedBuy(RequireUser(r), scene) ? 1 : 0 } });
+                return Ok(new Dictionary<string, int> { { "state", NeedBuy(r, scene) ? 1 : 0 } });
             };
             routes["/api/get-m-info"] = r =>
             {
@@ -144,9 +144,10 @@ namespace Backend
             throw new RequestFault(404, "no such scene: " + id);
         }
 
-        private bool NeedBuy(User u, JsonData scene)
+        // A free scene needs no buying, whoever asks; any other asks for a login.
+        private bool NeedBuy(Request r, JsonData scene)
         {
-            return !(bool)scene["is_free"] && !OwnsScene(u.id, (string)scene["id"]);
+            return !(bool)scene["is_free"] && !OwnsScene(RequireUser(r).id, (string)scene["id"]);
         }
 
         private static bool IsMember(User u)
