@@ -128,14 +128,16 @@ namespace Backend
                 Stored[u.id] = new Dictionary<string, long>();
             }
             Stored[u.id][path] = bytes.Length;
+            Uploaded[path] = bytes;
             return Url + "/files/" + path;
         }
 
         private void Unstore(User u, string url)
         {
-            if (url != null && Stored.ContainsKey(u.id))
+            if (url != null && Stored.ContainsKey(u.id) && Stored[u.id].Remove(url.Replace(Url + "/files/", "")))
             {
-                Stored[u.id].Remove(url.Replace(Url + "/files/", ""));
+                byte[] bytes;
+                Uploaded.TryRemove(url.Replace(Url + "/files/", ""), out bytes);
             }
         }
     }

@@ -42,11 +42,18 @@ namespace Backend
                 }
                 cloud.RemoveAll(s => s.id == id);
                 string file = Url + "/files/custom/" + u.id + "/" + id + ".png";
+                Uploaded[file.Replace(Url + "/files/", "")] = bytes;
                 cloud.Add(new CloudStone { id = id, name = Str(r, "name"), category_id = Str(r, "category_id"), logo = file, file_path = file, width = Int(r, "width"), height = Int(r, "height"), size = bytes.Length, update_time = Now() });
                 return Ok();
             };
             routes["/api/custom-stone-list"] = r => Ok(CloudOf(RequireUser(r).id));
-            routes["/api/custom-stone-delete"] = r => CloudOf(RequireUser(r).id).RemoveAll(s => s.id == Str(r, "id")) > 0 ? Ok() : Fail(404, "no such stone");
+            routes["/api/custom-stone-delete"] = r =>
+            {
+                User u = RequireUser(r);
+                byte[] bytes;
+                Uploaded.TryRemove("custom/" + u.id + "/" + Str(r, "id") + ".png", out bytes);
+                return CloudOf(u.id).RemoveAll(s => s.id == Str(r, "id")) > 0 ? Ok() : Fail(404, "no such stone");
+            };
         }
     }
 }

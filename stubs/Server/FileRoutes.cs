@@ -1,5 +1,6 @@
 // Part of the stand-in for the app's back-end server: the files it serves under /files/.
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -9,6 +10,9 @@ namespace Backend
 {
     public partial class StubServer
     {
+        // The bytes of each uploaded file, under its path below /files/.
+        public readonly ConcurrentDictionary<string, byte[]> Uploaded = new ConcurrentDictionary<string, byte[]>();
+
         private void ServeFile(HttpListenerContext ctx, string rel)
         {
             if (rel.Length == 0 || rel.StartsWith("missing/"))
@@ -19,21 +23,24 @@ namespace Backend
             }
             string ext = Path.GetExtension(rel).ToLowerInvariant();
             byte[] bytes;
-            if (ext == ".png" || ext == ".jpg" || ext == ".jpeg")
+            if (!Uploaded.TryGetValue(rel, out bytes))
             {
-                bytes = BlankPng(8, 8, (byte)(Hash(rel) & 0xff));
-            }
-            else
-            {
-                StringBuilder text = new StringBuilder();
-                for (int i = 0; i < 8; i++)
+                if (ext == ".png" || ext == ".jpg" || ext == ".jpeg")
                 {
-                    text.Append(rel).Append('\n');
+                    bytes = BlankPng(8, 8, (byte)(Hash(rel) & 0xff));
                 }
-                bytes = Encoding.UTF8.GetBytes(text.ToString());
+                else
+                {
+                    StringBuilder text = new StringBuilder();
+                    for (int i = 0; i < 8; i++)
+                    {
+                        text.Append(rel).Append('\n');
+                    }
+                    bytes = Encoding.UTF8.GetBytes(text.ToString());
+                }
             }
             ctx.Response.StatusCode = 200;
-            ctx.Response.ContentType = bytes[0] == 137 ? "image/png" : "application/octet-stream";
+            ctx.Response.ContentType = bytes.Length > 0 && bytes[0] == 137 ? "image/png" : "application/octet-stream";
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();

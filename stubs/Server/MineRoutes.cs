@@ -169,8 +169,9 @@ namespace Backend
 
         private string UploadUrl(Request r, string folder)
         {
-            UploadBytes(r);
-            return Url + "/files/" + folder + "/" + r.User.id + "/" + Guid.NewGuid().ToString("N") + ".png";
+            string path = folder + "/" + r.User.id + "/" + Guid.NewGuid().ToString("N") + ".png";
+            Uploaded[path] = UploadBytes(r);
+            return Url + "/files/" + path;
         }
 
         private List<User> Invited(User u)

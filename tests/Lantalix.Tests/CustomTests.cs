@@ -104,6 +104,7 @@ namespace Lantalix.Tests
             app.Get<CustomizeStoneDownloadSignal2Cmd>().Dispatch();
             Assert.True(app.RunUntil(() => count == 2));
             Assert.True(Stones.TrueForAll(s => s.is_cloud && File.Exists(s.file_path)));
+            Assert.True(Stones.TrueForAll(s => File.ReadAllBytes(s.file_path).AsSpan().SequenceEqual(File.ReadAllBytes(Path.Combine(app.DataPath, s.id + ".png")))));
         }
 
         [Fact]
