@@ -134,10 +134,11 @@ namespace Backend
 
         private void Unstore(User u, string url)
         {
-            if (url != null && Stored.ContainsKey(u.id) && Stored[u.id].Remove(url.Replace(Url + "/files/", "")))
+            string path = url == null ? null : url.Replace(Url + "/files/", "");
+            byte[] bytes;
+            if (path != null && Stored.ContainsKey(u.id) && Stored[u.id].Remove(path))
             {
-                byte[] bytes;
-                Uploaded.TryRemove(url.Replace(Url + "/files/", ""), out bytes);
+                Uploaded.TryRemove(path, out bytes);
             }
         }
     }

@@ -41,8 +41,8 @@ namespace Backend
                     return Fail(403, "cloud space full");
                 }
                 cloud.RemoveAll(s => s.id == id);
-                string file = Url + "/files/custom/" + u.id + "/" + id + ".png";
-                Uploaded[file.Replace(Url + "/files/", "")] = bytes;
+                string file = Url + "/files/" + CustomFile(u.id, id);
+                Uploaded[CustomFile(u.id, id)] = bytes;
                 cloud.Add(new CloudStone { id = id, name = Str(r, "name"), category_id = Str(r, "category_id"), logo = file, file_path = file, width = Int(r, "width"), height = Int(r, "height"), size = bytes.Length, update_time = Now() });
                 return Ok();
             };
@@ -51,9 +51,15 @@ namespace Backend
             {
                 User u = RequireUser(r);
                 byte[] bytes;
-                Uploaded.TryRemove("custom/" + u.id + "/" + Str(r, "id") + ".png", out bytes);
+                Uploaded.TryRemove(CustomFile(u.id, Str(r, "id")), out bytes);
                 return CloudOf(u.id).RemoveAll(s => s.id == Str(r, "id")) > 0 ? Ok() : Fail(404, "no such stone");
             };
+        }
+
+        // A custom stone's picture, below /files/.
+        private static string CustomFile(int userId, string id)
+        {
+            return "custom/" + userId + "/" + id + ".png";
         }
     }
 }

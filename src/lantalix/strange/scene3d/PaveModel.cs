@@ -107,7 +107,7 @@ namespace lantalix.strange.scene3d
         public bool Pave(string id, List<string> productIds)
         {
             List<SceneProduct> parts = productIds.Select(Product).ToList();
-            if (selected == null || parts.Count == 0 || !Downloaded(productIds))
+            if (selected == null || parts.Count == 0 || !Downloaded(parts))
             {
                 return false;
             }
@@ -121,7 +121,7 @@ namespace lantalix.strange.scene3d
             ApplyBoard b = Board(para.boardId);
             TPave pave = Data.third_pave.Find(p => p.id == para.id);
             List<string> lumps = Data.third_pave_lump_product.Where(l => l.pave_id == para.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList();
-            if (b == null || pave == null || !Downloaded(lumps))
+            if (b == null || pave == null || !Downloaded(lumps.Select(Product)))
             {
                 return false;
             }
@@ -136,7 +136,7 @@ namespace lantalix.strange.scene3d
             ApplyBoard b = Board(para.boardId);
             TWaveGuide line = Data.third_waveguide_line.Find(w => w.id == para.id);
             List<string> lumps = Data.third_waveguide_lump_product.Where(l => l.waveguide_id == para.id).OrderBy(l => l.lump_index).Select(l => l.product_id).ToList();
-            if (b == null || line == null || !Downloaded(lumps))
+            if (b == null || line == null || !Downloaded(lumps.Select(Product)))
             {
                 return false;
             }
@@ -155,9 +155,9 @@ namespace lantalix.strange.scene3d
         }
 
         // Every product known and its file in the data folder.
-        private bool Downloaded(List<string> ids)
+        private static bool Downloaded(IEnumerable<SceneProduct> parts)
         {
-            return ids.Select(Product).All(p => p != null && File.Exists(p.file_path));
+            return parts.All(p => p != null && File.Exists(p.file_path));
         }
 
         private static void Fill(ApplyBoard b, string id, List<string> lumps, float unitWidth, float unitHeight)
