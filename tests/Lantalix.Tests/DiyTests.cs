@@ -130,6 +130,7 @@ namespace Lantalix.Tests
                 Assert.Empty(DiyModel.Instance.Designs);
                 app.Get<DiyCaseSaveSignal2Cmd>().Dispatch("Flat");
                 Assert.True(app.RunUntil(() => DiyModel.Instance.Designs.Count == 1));
+                Assert.True(RenderTexture.active == null);
                 THouseDesign design = DiyModel.Instance.Designs[0];
                 Texture2D picture = new Texture2D(1, 1);
                 Assert.True(picture.LoadImage(File.ReadAllBytes(design.logo)) && picture.width == 2048 && picture.height == 1536);

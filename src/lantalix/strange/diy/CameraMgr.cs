@@ -79,9 +79,13 @@ namespace lantalix.strange.diy
             fileFullPath.SaveFile(mTex.EncodeToJPG());
             callback(mTex.EncodeToJPG());
 
-            // Detaching the target texture returns the plan camera to on-screen rendering.
-            // RenderTexture.active is left set.
+            // Detaching the target texture returns the plan camera to on-screen rendering; the
+            // render texture and the read texture are then released, as each capture makes new ones.
             Camera2D.targetTexture = null;
+            RenderTexture.active = null;
+            mRender.Release();
+            Destroy(mRender);
+            Destroy(mTex);
         }
         void Change2D2()
         {
