@@ -98,6 +98,11 @@ namespace Lantalix.Tests
                 BaseUI kept = new BaseUI(UIType.MainMenuView, UIPriority.Twelve);
                 BaseUI top = new BaseUI(UIType.FilterView, UIPriority.Three);
 
+                // With nothing open, or all just closed, OpenHide and OpenHideLast still open theirs.
+                Assert.NotNull(vm.OpenHide(top, UIPriority.One));
+                vm.OpenHideLast(list);
+                Assert.Equal(UIType.SceneListView, vm.GetLastView());
+
                 BaseView homeView = vm.Open(home);
                 Assert.NotNull(homeView);
                 vm.Open(kept);

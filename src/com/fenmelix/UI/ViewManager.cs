@@ -18,11 +18,11 @@ namespace com.fenmelix.UI
 		public bool _screenBarVisible = true;
 
         /// <summary>
-        /// Counts _uiStack, not the linked list that the open and close methods use.
+        /// Counts the open screens in the linked list.
         /// </summary>
         public int Count
 		{
-			get { return _uiStack.Count; }
+			get { return _uiLinkedList.Count; }
 		}
 
         /// <summary>
@@ -284,11 +284,11 @@ namespace com.fenmelix.UI
         /// <param name="hidePriority"></param>
 		public BaseView OpenHide(BaseUI ui, UIPriority hidePriority)
 		{
-            // Closes higher priorities before the empty check, so an empty list returns null
-            // without opening anything.
+            // Closes higher priorities first; with nothing left open there is nothing to hide and
+            // the screen still opens.
             CloseHighPriority(ui);
 
-			if (_uiLinkedList == null || _uiLinkedList.Count == 0)
+			if (_uiLinkedList == null)
 			{
 				return null;
 			}
@@ -348,17 +348,17 @@ namespace com.fenmelix.UI
 
 		public void OpenHideLast(BaseUI ui)
 		{
-            // With an empty list nothing opens; the method returns before adding ui.
+            // With nothing left open there is no last screen to hide, and ui still opens.
             CloseHighPriority(ui);
 
-            if (_uiLinkedList == null || _uiLinkedList.Count == 0)
+            if (_uiLinkedList == null)
 			{
 				return;
 			}
 
             // The last-opened screen is hidden even when ui turns out to be open already and is
             // only refreshed.
-            BaseUI info = _uiLinkedList.Last.Value;
+            BaseUI info = _uiLinkedList.Last != null ? _uiLinkedList.Last.Value : null;
 			if (info != null) {
 				UIManager.Instance.GetSingleUI(info.ViewType).GetComponent<BaseView>().gameObject.SetActive(false);
 			}
@@ -411,13 +411,13 @@ namespace com.fenmelix.UI
 		}
 
 		/// <summary>
-		/// Reads _uiStack, not the linked list.
+		/// The last-opened screen in the linked list, or null.
 		/// </summary>
 		public BaseUI PeekOrNull()
 		{
-			if (_uiStack.Count != 0)
+			if (_uiLinkedList.Count != 0)
 			{
-				return _uiStack.Peek();
+				return _uiLinkedList.Last.Value;
 			}
 			return null;
 		}
