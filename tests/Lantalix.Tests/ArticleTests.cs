@@ -130,9 +130,13 @@ namespace Lantalix.Tests
             {
                 app.LoginAs("13800000001");
                 AppConst.MyYiDianTip = 0;
-                TArticle a = Publish(app, new TArticle { name = "A" });
-                ArticleModel.Reset();
+                // A page opened with no articles lists the first one published.
                 Transform page = OpenShopPage(app);
+                TArticle a = Publish(app, new TArticle { name = "A" });
+                Assert.NotNull(page.Find("Main/Scroll View/2"));
+                Click(page, "Main/Top/CloseBtn");
+                ArticleModel.Reset();
+                page = OpenShopPage(app);
                 Text count = page.Find("Main/Top/Text").GetComponent<Text>();
                 Assert.Equal("我的微秀店铺(1)", count.text);
                 Click(page, "Main/Tips/Bg/CloseBtn");

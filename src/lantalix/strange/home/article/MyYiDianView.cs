@@ -443,14 +443,16 @@ namespace lantalix.strange.home.article
 
         public void InitListView(List<TArticle> list)
         {
-            _dataList = list;
-            if (list == null || list.Count == 0)
+            _dataList = list ?? new List<TArticle>();
+            if (_dataList.Count == 0)
             {
                 _countTxt.gameObject.SetActive(false);
-                return;
             }
-            _countTxt.gameObject.SetActive(true);
-            _countTxt.text = "我的微秀店铺(" + _dataList.Count.ToString() + ")";
+            else
+            {
+                _countTxt.gameObject.SetActive(true);
+                _countTxt.text = "我的微秀店铺(" + _dataList.Count.ToString() + ")";
+            }
 
             GridViewLayoutParam param = new GridViewLayoutParam();
             param.mPadding1 = 29;
@@ -459,7 +461,7 @@ namespace lantalix.strange.home.article
             param.mItemWidthOrHeight = 504;
             // Two leading slots (indices 0 and 1) are placeholders that reserve the shop header's
             // height across both columns, so item count is articles + 2; e.g. 5 articles give 7
-            // items.
+            // items, and no articles still give the two, so articles added later are listed.
             _listView.InitListView(_dataList.Count + 2, param, OnGetItemByIndex);
         }
 
