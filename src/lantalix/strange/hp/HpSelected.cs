@@ -101,9 +101,9 @@ namespace lantalix.strange.hp
 			_height = height;
 			type = HpType.Two;
 
-			// When the width cannot fit two corners (1.98 times the corner width), the center mesh
+			// When either side cannot fit two corners (1.98 times the corner width), the center mesh
 			// takes the full size and the corner and strip data stay empty.
-			if (_width - _cornerWidth * 1.98f < 0)
+			if (_width - _cornerWidth * 1.98f < 0 || _height - _cornerWidth * 1.98f < 0)
 			{
 				vertexList = MeshUtils.GetSquareVertexList(
 					_width, _height, new Vector3(0, 0, offsetZ / 1000), 1000);
@@ -262,19 +262,19 @@ namespace lantalix.strange.hp
 
 			Vector3 orignPosition;
 
-			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2, _height / 2 - _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2f, _height / 2 - _cornerWidth / 2f, offsetZ) * 0.001f;
 			cornerVertexListDict.Add(orignPosition, MeshUtils.GetSquareVertexList(
 					_cornerWidth, _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3(_width / 2 - _cornerWidth / 2, _height / 2 - _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3(_width / 2 - _cornerWidth / 2f, _height / 2 - _cornerWidth / 2f, offsetZ) * 0.001f;
 			cornerVertexListDict.Add(orignPosition, MeshUtils.GetSquareVertexList(
 					_cornerWidth, _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3(_width / 2 - _cornerWidth / 2, -_height / 2 + _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3(_width / 2 - _cornerWidth / 2f, -_height / 2 + _cornerWidth / 2f, offsetZ) * 0.001f;
 			cornerVertexListDict.Add(orignPosition, MeshUtils.GetSquareVertexList(
 					_cornerWidth, _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2, -_height / 2 + _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2f, -_height / 2 + _cornerWidth / 2f, offsetZ) * 0.001f;
 			cornerVertexListDict.Add(orignPosition, MeshUtils.GetSquareVertexList(
 					_cornerWidth, _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 		}
@@ -297,19 +297,19 @@ namespace lantalix.strange.hp
 
 			// Left, right, top and bottom strips in that order. Each spans the side minus two
 			// corner widths, so with 2000 by 2000 and 200 the strips are 200 by 1600.
-			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2, 0, offsetZ) * 0.001f;
+			orignPosition = new Vector3(-_width / 2 + _cornerWidth / 2f, 0, offsetZ) * 0.001f;
 			StripVertexListDict.Add (orignPosition, MeshUtils.GetSquareVertexList (
 					_cornerWidth, _height - 2 * _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3 (_width / 2 - _cornerWidth / 2, 0, offsetZ) * 0.001f;
+			orignPosition = new Vector3 (_width / 2 - _cornerWidth / 2f, 0, offsetZ) * 0.001f;
 			StripVertexListDict.Add (orignPosition, MeshUtils.GetSquareVertexList (
 					_cornerWidth, _height - 2 * _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3 (0, _height / 2 - _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3 (0, _height / 2 - _cornerWidth / 2f, offsetZ) * 0.001f;
 			StripVertexListDict.Add (orignPosition, MeshUtils.GetSquareVertexList (
 					_width - 2 * _cornerWidth, _cornerWidth , new Vector3(0, 0, offsetZ / 1000), 1000));
 
-			orignPosition = new Vector3 (0, -_height / 2 + _cornerWidth / 2, offsetZ) * 0.001f;
+			orignPosition = new Vector3 (0, -_height / 2 + _cornerWidth / 2f, offsetZ) * 0.001f;
 			StripVertexListDict.Add (orignPosition, MeshUtils.GetSquareVertexList (
 					_width - 2 * _cornerWidth, _cornerWidth, new Vector3(0, 0, offsetZ / 1000), 1000));
 		}
