@@ -141,6 +141,7 @@ namespace Lantalix.Tests
             List<string> messages = new List<string>();
             app.Get<ShareContactSetSignal2UI>().AddListener(messages.Add);
             app.Get<ShareContactSetSignal2Cmd>().Dispatch(new ShareContactSetData { contactId = "999" });
+            Assert.True(app.RunUntil(() => messages.Count == 1));
             app.Get<ShareContactSetSignal2Cmd>().Dispatch(new ShareContactSetData { contactId = member.id.ToString() });
             Assert.True(app.RunUntil(() => messages.Count == 2));
             Assert.Equal(new[] { "no such contact", "ok" }, messages);
