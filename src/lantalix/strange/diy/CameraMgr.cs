@@ -62,7 +62,7 @@ namespace lantalix.strange.diy
         /// </summary>
         public IEnumerator CaptureTexture(Rect mRect, string fileName, System.Action<byte[]> callback)
         {
-            var mRender = new RenderTexture((int)2048, (int)1536, 32);
+            var mRender = new RenderTexture(2048, 1536, 32);
             mRender.filterMode = FilterMode.Bilinear;
             mRender.anisoLevel = 16;
             Camera2D.targetTexture = mRender;
@@ -71,7 +71,7 @@ namespace lantalix.strange.diy
             // RenderTexture.active is at that moment.
             yield return new WaitForSeconds(0.1f);
             RenderTexture.active = mRender;
-            var mTex = new Texture2D((int)2048, (int)1536, TextureFormat.RGB24, false);
+            var mTex = new Texture2D(2048, 1536, TextureFormat.RGB24, false);
             mTex.ReadPixels(new Rect(0, 0, 2048, 1536), 0, 0);
             mTex.Apply();
             var fileFullPath = Util.GetDirectory("SaveHouseDirectory", "Texture") + fileName + ".jpg";

@@ -52,14 +52,14 @@ namespace lantalix.strange.hp
 	    /// </summary>
 	    public void InitArrow()
 		{
-			List<Vector3> list = new List<Vector3> {
+			List<Vector3> cornerAngles = new List<Vector3> {
 				new Vector3(0, 180, 135),
 				new Vector3(0, 180, -135),
 				new Vector3(0, 180, -45),
 				new Vector3(0, 180, 45),
 			};
 
-			List<Vector3> list1;
+			List<Vector3> stripAngles;
 
 			// If Create returned early because the frame was too small, the lists are empty and no
 			// arrows are added.
@@ -68,11 +68,11 @@ namespace lantalix.strange.hp
 				arrow.transform.parent = _cornerMeshList[i].gameObject.transform;
 				arrow.transform.localPosition = Vector3.zero;
 				arrow.transform.localScale = Vector3.one * 0.15f;
-				arrow.transform.localEulerAngles = list[i];
+				arrow.transform.localEulerAngles = cornerAngles[i];
 				arrow.name = "C_Arrow_" + i;
 			}
 
-            list1 = new List<Vector3>()
+            stripAngles = new List<Vector3>()
             {
                 new Vector3(0, 180, 90),
                 new Vector3(0, 180, -90),
@@ -86,7 +86,7 @@ namespace lantalix.strange.hp
 				arrow.transform.parent = _stripMeshList[i].gameObject.transform;
 				arrow.transform.localPosition = Vector3.zero;
 				arrow.transform.localScale = Vector3.one * 0.15f;
-				arrow.transform.localEulerAngles = list1[i];
+				arrow.transform.localEulerAngles = stripAngles[i];
 				arrow.name = "S_Arrow_" + i;
 			}
 		}

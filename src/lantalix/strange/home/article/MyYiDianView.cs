@@ -173,10 +173,9 @@ namespace lantalix.strange.home.article
             // Relies on _articleCardInfo, _shopHbUrl and _shopData being set beforehand; the last
             // two come from SSShareOpen.
             _hbNameTxt.TextText = _articleCardInfo.data.nickname;//壹店
-            var hbImg = _shopHbUrl;
             // The QR image loads only after the poster image has loaded, and the capture runs only
             // after both, so the snapshot never shows a half-loaded poster.
-            _hbImg.LoadAndSave(hbImg, Util.ArticlePath("Cache"), 680, 680, false, false, () =>
+            _hbImg.LoadAndSave(_shopHbUrl, Util.ArticlePath("Cache"), 680, 680, false, false, () =>
             {
                 _bhQrImg.LoadAndSave2(_shopData.qr, Util.ArticlePath("Cache"), 0, 0, 0, false, () =>
                 {
@@ -197,8 +196,8 @@ namespace lantalix.strange.home.article
             _hbTrans.anchoredPosition = Vector3.zero;
             _hbTrans.gameObject.SetLayer("Photo");
             Texture2D tex = CaptureCamera2(GameObject.Find("CaptureCamera").GetComponent<Camera>(), _hbTrans.sizeDelta, TextureFormat.BGRA32);
-            string str = Util.ArticlePath("Cache") + com.fenmelix.util.FileUtil.GenerateGuid() + ".png";
-            FileUtil.SaveFile(str, tex.EncodeToPNG());
+            string path = Util.ArticlePath("Cache") + FileUtil.GenerateGuid() + ".png";
+            FileUtil.SaveFile(path, tex.EncodeToPNG());
             _hbTrans.SetParent(transform.Find("Hb"));
             _hbTrans.localScale = Vector3.one;
             _hbTrans.anchoredPosition = Vector3.zero;
@@ -213,7 +212,7 @@ namespace lantalix.strange.home.article
             _hbTrans.DOScale(Vector3.one * 0.1f, 1).OnComplete(() =>
             {
                 _hbTrans.parent.gameObject.SetActive(false);
-                IOsReciveObj.Instance.Save2Photo(str);
+                IOsReciveObj.Instance.Save2Photo(path);
                 TipsBox.CreateTip("已保存至相册！", 2);
             });
         }
@@ -361,9 +360,9 @@ namespace lantalix.strange.home.article
         /// Item cards pass "share" to open the share sheet; any other action opens the article in
         /// the browser callback.
         /// </summary>
-        private void SAShareOpen(TArticle article, string str)
+        private void SAShareOpen(TArticle article, string action)
         {
-            if (str.Equals("share"))
+            if (action.Equals("share"))
             {
                 _selectedArticle = article;
                 _shareArticleTrans.gameObject.SetActive(true);
@@ -371,7 +370,7 @@ namespace lantalix.strange.home.article
                 // always animates in from off screen even if a previous close tween left it
                 // elsewhere.
                 _shareBg.LoadAndSave(_shareBgUrl, Util.ArticlePath("Cache"));
-                (((_shareArticleTrans.Find("BG")).transform as RectTransform)).anchoredPosition3D = new Vector3(0f, -1280f, 0f);
+                ((_shareArticleTrans.Find("BG")).transform as RectTransform).anchoredPosition3D = new Vector3(0f, -1280f, 0f);
                 ((_shareArticleTrans.Find("BG")).transform as RectTransform).DOAnchorPosY(0, 0.5f);
             }
             else
@@ -389,7 +388,7 @@ namespace lantalix.strange.home.article
             _shopData = shopUrlData;
             _shopHbUrl = hb;
             _shareShopTrans.gameObject.SetActive(true);
-            (((_shareShopTrans.Find("BG")).transform as RectTransform)).anchoredPosition3D = new Vector3(0f, -1280f, 0f);
+            ((_shareShopTrans.Find("BG")).transform as RectTransform).anchoredPosition3D = new Vector3(0f, -1280f, 0f);
             ((_shareShopTrans.Find("BG")).transform as RectTransform).DOAnchorPosY(0, 0.5f);
         }
 
