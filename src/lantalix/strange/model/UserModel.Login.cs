@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using lantalix.strange.login;
+using lantalix.strange.scene3d;
 using UnityEngine;
 
 namespace lantalix.strange.model
@@ -36,7 +37,7 @@ namespace lantalix.strange.model
             powers.Clear();
             StoneModel.Instance.Collected.Clear();
             EnterpriseModel.Instance.Unlocked.Clear();
-            lantalix.strange.scene3d.PaveModel pave = lantalix.strange.scene3d.PaveModel.Instance;
+            PaveModel pave = PaveModel.Instance;
             pave.paveCollects.Clear();
             pave.waveCollects.Clear();
             pave.cases.Clear();
