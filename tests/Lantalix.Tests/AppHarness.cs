@@ -102,7 +102,7 @@ namespace Lantalix.Tests
         }
 
         /// <summary>
-        /// A session for the mobile, made on the server directly, for jobs that need a user.
+        /// A session for the mobile, made on the server directly, for tests that need a user.
         /// </summary>
         public User LoginAs(string mobile)
         {

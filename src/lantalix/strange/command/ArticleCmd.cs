@@ -6,7 +6,7 @@ using strange.extensions.command.impl;
 namespace lantalix.strange.command
 {
     /// <summary>
-    /// An article job's request: the answer goes on when it succeeds, else its message is shown.
+    /// An article command's request: the answer goes on when it succeeds, else its message is shown.
     /// </summary>
     public abstract class ArticleCmd : Command
     {

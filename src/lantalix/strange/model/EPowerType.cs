@@ -1,7 +1,7 @@
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// The rights a job asks UserModel.CheckPower for.
+    /// The rights a command or view asks UserModel.CheckPower for.
     /// </summary>
     public enum EPowerType
     {

@@ -4,7 +4,7 @@ using com.fenmelix.dm;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the enterprise jobs keep: the enterprise on show, the enterprises the server unlocked
+    /// What the enterprise commands keep: the enterprise on show, the enterprises the server unlocked
     /// and the products of running downloads and deletes.
     /// </summary>
     public class EnterpriseModel

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the home jobs keep; the search history, newest first, is kept in PlayerPrefs.
+    /// What the home commands keep; the search history, newest first, is kept in PlayerPrefs.
     /// </summary>
     public class HomeModel
     {

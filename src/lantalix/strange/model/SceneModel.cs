@@ -8,7 +8,7 @@ using lantalix.strange.home.model;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the scene jobs keep: collected case ids, the recent cases (newest first), saved
+    /// What the scene commands keep: collected case ids, the recent cases (newest first), saved
     /// schemes, the opened case and the cases of a batch delete not finished yet; a case is
     /// downloaded when its files are in the data folder.
     /// </summary>

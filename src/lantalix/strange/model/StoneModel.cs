@@ -4,7 +4,7 @@ using com.fenmelix.dm;
 namespace lantalix.strange.model
 {
     /// <summary>
-    /// What the stone jobs keep: the product on show, the collected products and the products whose
+    /// What the stone commands keep: the product on show, the collected products and the products whose
     /// files are in the data folder.
     /// </summary>
     public class StoneModel
