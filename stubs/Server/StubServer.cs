@@ -74,7 +74,6 @@ namespace Backend
             RegisterMine();
             RegisterCustom();
             RegisterArticle();
-            RegisterDiy();
         }
 
         partial void RegisterBase();
@@ -88,7 +87,6 @@ namespace Backend
         partial void RegisterMine();
         partial void RegisterCustom();
         partial void RegisterArticle();
-        partial void RegisterDiy();
 
         public static int FreePort()
         {

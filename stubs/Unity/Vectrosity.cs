@@ -9,7 +9,7 @@ public partial class VectorLine
     public VectorLine(string name, List<Vector3> points, float width)
     {
         points3 = points;
-        rectTransform = (RectTransform)new GameObject(name).AddComponent<RectTransform>();
+        rectTransform = new GameObject(name).AddComponent<RectTransform>();
     }
 
     public List<Vector3> points3 { get; set; }
